@@ -1,0 +1,127 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+/// <summary>
+/// Reads a swipe on this tile and turns it into a unit direction in OsX and OsY for TapPlate.
+/// </summary>
+[Serializable]
+[ExecuteInEditMode]
+public class TransformAll : MonoBehaviour
+{
+    public int OsX;
+    public int OsY;
+    private Vector2 TapStart;
+    private Vector2 TapEnd;
+    private bool booll;
+    private float XFl;
+    private float YFl;
+
+    public TransformAll()
+    {
+        // booll is true by default and nothing shown changes it. While it is true, every press is
+        // read as a swipe.
+        booll = true;
+    }
+
+    /// <summary>
+    /// OnMouseDown can run as a coroutine. The finger position is sampled twice, 0.28 s apart, and
+    /// the difference between the two gives the swipe.
+    /// </summary>
+    public virtual IEnumerator OnMouseDown()
+    {
+        if (this.booll)
+        {
+            this.TapStart = (Vector2) Input.mousePosition;
+            yield return new WaitForSeconds(0.28f);
+            this.TapEnd = (Vector2) Input.mousePosition;
+            this.SearhRay();
+        }
+    }
+
+    public virtual void SearhRay()
+    {
+        // XFl and YFl are start minus end, so a swipe to the right gives a negative XFl. That is
+        // why a negative XFl maps to OsX = 1.
+        this.XFl = this.TapStart.x - this.TapEnd.x;
+        this.YFl = this.TapStart.y - this.TapEnd.y;
+        if (!((this.XFl <= 0)))
+        {
+            if (!((this.YFl <= 0)))
+            {
+                // The larger distance decides the axis. For example, XFl = 30 and YFl = 10 gives
+                // left. When the two are equal, the vertical direction wins.
+                if (!((this.XFl <= this.YFl)))
+                {
+                    this.OsX = -1;
+                    this.OsY = 0;
+                }
+                else
+                {
+                    this.OsY = -1;
+                    this.OsX = 0;
+                }
+            }
+        }
+        // A delta of exactly 0 on either axis matches none of the four quadrants. OsX and OsY then
+        // keep the previous swipe's values.
+        if (!((this.XFl <= 0)))
+        {
+            if (!((this.YFl >= 0)))
+            {
+                if (!((this.XFl <= -this.YFl)))
+                {
+                    this.OsX = -1;
+                    this.OsY = 0;
+                }
+                else
+                {
+                    this.OsY = 1;
+                    this.OsX = 0;
+                }
+            }
+        }
+        if (!((this.XFl >= 0)))
+        {
+            if (!((this.YFl <= 0)))
+            {
+                if (!((-this.XFl <= this.YFl)))
+                {
+                    this.OsX = 1;
+                    this.OsY = 0;
+                }
+                else
+                {
+                    this.OsY = -1;
+                    this.OsX = 0;
+                }
+            }
+        }
+        if (!((this.XFl >= 0)))
+        {
+            if (!((this.YFl >= 0)))
+            {
+                if (!((-this.XFl <= -this.YFl)))
+                {
+                    this.OsX = 1;
+                    this.OsY = 0;
+                }
+                else
+                {
+                    this.OsY = 1;
+                    this.OsX = 0;
+                }
+            }
+        }
+        // This object must also carry a TapPlate component, or the cast result is null and the
+        // call throws.
+        TapPlate SA = (TapPlate) gameObject.GetComponent(typeof(TapPlate));
+        SA.SearchPosition();
+    }
+
+    public virtual void Main()
+    {
+    }
+}
