@@ -10,7 +10,7 @@ public partial class Creat : MonoBehaviour
 /// the drawn colour are already shown, it calls itself to draw again. So at least one of the 35
 /// pieces must be hidden when this is called, or the redraws never stop.
 /// </summary>
-public override void n_13 () 
+public virtual void n_13 () 
 {
 			// The int overload of Random.Range excludes its upper bound, so this yields 1 to 5,
 			// one value per colour block below. Widening to 6 would leave a value no block

@@ -3,11 +3,11 @@ using System.Xml.Serialization;
 public partial class Creat : MonoBehaviour
 {
 	/// <summary>
-	/// Runs once per frame. It has five independent colour blocks, each rolling its own number, so
-	/// one frame can activate no piece, or one piece of several colours. A block fires only when
-	/// its own roll matches its colour.
+	/// Places plates for cell 9 when FixedUpdate handles its flag. It has five independent colour
+	/// blocks, each rolling its own number, so one call can activate no piece, or one piece of
+	/// several colours. A block fires only when its own roll matches its colour.
 	/// </summary>
-	void Update () 
+	public virtual void n_9 () 
 	{ 
 		// The integer overload of Random.Range excludes the maximum, so this yields 1 to 5. Each
 		// block matches on average one roll in five.
@@ -130,7 +130,7 @@ public partial class Creat : MonoBehaviour
 					blue_7.transform.position = temp1;
 			}
 
-else {Update();}
+else {n_9();}
 
 
 // This reroll replaces the value used by the blue block. The green test below uses a fresh roll,
@@ -244,7 +244,7 @@ ColorR = Random.Range(1, 6);
 					green_7.transform.position = temp1;
 			}
 
-else {Update();}
+else {n_9();}
 			
 			
 			// This is a fresh roll for the red block, independent of the blue and green rolls.
@@ -356,7 +356,7 @@ else {Update();}
 					red_7.transform.position = temp1;
 			}
 
-else {Update();}
+else {n_9();}
 			
 			
 			// This is a fresh roll for the yellow block.
@@ -468,7 +468,7 @@ else {Update();}
 					yelow_7.transform.position = temp1;
 			}
 
-else {Update();}
+else {n_9();}
 
 			
 			// This is a fresh roll for the pink block, the last one in the frame.
@@ -580,7 +580,7 @@ else {Update();}
 					pink_7.transform.position = temp1;
 			}
 
-else {Update();}
+else {n_9();}
 
 	}
 

@@ -303,7 +303,7 @@ public partial class Creat : MonoBehaviour
         if (FilterC_4 == 1)
         {
             FilterC_4 = 0;
-            n_4();
+            SpawnPiece();
         }
 
         if (FilterC_5 == 1)
