@@ -76,6 +76,8 @@ namespace UnityEngine
 
         public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
 
+        public T[] GetComponents<T>() where T : Component => components.OfType<T>().ToArray();
+
         public void SetActive(bool value)
         {
             if (active == value)
