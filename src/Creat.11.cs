@@ -120,7 +120,7 @@ public partial class Creat : MonoBehaviour {
 		else { n_11();}
 		// Green follows the same rule as blue: take the first inactive of slots 1 to 7 and place
 		// it at the fixed spawn point.
-		if (ColorR == 2)if (!green_1.activeInHierarchy){
+		else if (ColorR == 2)if (!green_1.activeInHierarchy){
 			green_1.SetActive (true);
 			GetNaw ();
 
@@ -221,7 +221,7 @@ public partial class Creat : MonoBehaviour {
 		else { n_11();}
 		// Red follows the same rule: take the first inactive of slots 1 to 7 and place it at the
 		// fixed spawn point.
-		if (ColorR == 3)if (!red_1.activeInHierarchy){
+		else if (ColorR == 3)if (!red_1.activeInHierarchy){
 			red_1.SetActive (true);
 			GetNaw ();
 
@@ -322,7 +322,7 @@ public partial class Creat : MonoBehaviour {
 		else { n_11();}
 		// Yellow pieces are referenced through the yelow_ fields. They follow the same
 		// first-inactive rule and use the same spawn point.
-		if (ColorR == 4)if (!yelow_1.activeInHierarchy){
+		else if (ColorR == 4)if (!yelow_1.activeInHierarchy){
 			yelow_1.SetActive (true);
 			GetNaw ();
 
@@ -430,7 +430,7 @@ public partial class Creat : MonoBehaviour {
 		else { n_11();}
 		// Pink is the last colour tested, for ColorR equal to 5. It follows the same
 		// first-inactive rule and uses the same spawn point.
-		if (ColorR == 5)if (!pink_1.activeInHierarchy){
+		else if (ColorR == 5)if (!pink_1.activeInHierarchy){
 			pink_1.SetActive (true);
 			GetNaw ();
 

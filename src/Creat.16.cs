@@ -16,9 +16,6 @@ public partial class Creat : MonoBehaviour
         // without adding a branch, the extra values fall through every if and nothing spawns.
         ColorR = UnityEngine.Random.Range(1, 6);
 
-        // The colour branches are separate ifs rather than else-ifs. This is safe only because
-        // ColorR is not changed later in the same call. A recursive retry does overwrite ColorR,
-        // but every branch of the outer call has already been passed by then.
         if (ColorR == 1)
         {
             if (!blue_1.activeInHierarchy)
@@ -151,7 +148,7 @@ public partial class Creat : MonoBehaviour
 
         }
 
-        if (ColorR == 2)
+        else if (ColorR == 2)
         {
             if (!green_1.activeInHierarchy)
             {
@@ -272,7 +269,7 @@ public partial class Creat : MonoBehaviour
             }
         }
 
-        if (ColorR == 3)
+        else if (ColorR == 3)
         {
             if (!red_1.activeInHierarchy)
             {
@@ -391,7 +388,7 @@ public partial class Creat : MonoBehaviour
             }
         }
 
-        if (ColorR == 4)
+        else if (ColorR == 4)
         {
             if (!yelow_1.activeInHierarchy)
             {
@@ -513,7 +510,7 @@ public partial class Creat : MonoBehaviour
             }
         }
 
-        if (ColorR == 5)
+        else if (ColorR == 5)
         {
             if (!pink_1.activeInHierarchy)
             {

@@ -120,7 +120,7 @@ public partial class Creat : MonoBehaviour
 			SpawnPiece ();
 		}
 		// Same pattern for green on ColorR 2. The else chain belongs to the green_1 test.
-		if ( ColorR  == 2 )if (! green_1 . activeInHierarchy )
+		else if ( ColorR  == 2 )if (! green_1 . activeInHierarchy )
 		{
 			green_1 . SetActive ( true );
 			GetNaw ();
@@ -219,7 +219,7 @@ public partial class Creat : MonoBehaviour
 			SpawnPiece ();
 		}
 		// Same pattern for red on ColorR 3.
-		if ( ColorR  == 3 )if (! red_1 . activeInHierarchy )
+		else if ( ColorR  == 3 )if (! red_1 . activeInHierarchy )
 		{
 			red_1 . SetActive ( true );
 			GetNaw ();
@@ -316,7 +316,7 @@ public partial class Creat : MonoBehaviour
 			SpawnPiece ();
 		}
 		// Same pattern for the yelow pool on ColorR 4.
-		if ( ColorR  == 4 )if (! yelow_1 . activeInHierarchy )
+		else if ( ColorR  == 4 )if (! yelow_1 . activeInHierarchy )
 		{
 			yelow_1 . SetActive ( true );
 			GetNaw ();
@@ -413,7 +413,7 @@ public partial class Creat : MonoBehaviour
 			SpawnPiece ();
 		}
 		// Same pattern for pink on ColorR 5, the highest value Random.Range can return here.
-		if ( ColorR  == 5 )if (! pink_1 . activeInHierarchy )
+		else if ( ColorR  == 5 )if (! pink_1 . activeInHierarchy )
 		{
 			pink_1 . SetActive ( true );
 			GetNaw ();

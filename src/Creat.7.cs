@@ -16,8 +16,8 @@ public partial class Creat : MonoBehaviour
         // of 6 that no block handles, and that call would bring no piece into play. ColorR is a
         // field rather than a local, so a nested call made on retry overwrites it.
         ColorR = UnityEngine.Random.Range(1, 6);
-        // The five colour checks are separate ifs, not else-ifs, so each one reads ColorR again
-        // after the block above it has run, including any value left by a nested retry.
+        // The five colour checks form an else-if chain, so a value left by a nested retry runs no
+        // second block.
         if (ColorR == 1)
         {
             // activeInHierarchy is false whenever the piece or any of its parents is inactive.
@@ -119,7 +119,7 @@ public partial class Creat : MonoBehaviour
                 n_7();
             }
         }
-        if (ColorR == 2)
+        else if (ColorR == 2)
         {
             // Green follows the same rule as blue: slots 1 to 7 in order, activate, GetNaw, then
             // set x and y to 0.75 and leave z as it is.
@@ -207,7 +207,7 @@ public partial class Creat : MonoBehaviour
                 n_7();
             }
         }
-        if (ColorR == 3)
+        else if (ColorR == 3)
         {
             // Red follows the same slot order, activation and positioning as the other colours.
             if (!red_1.activeInHierarchy)
@@ -293,7 +293,7 @@ public partial class Creat : MonoBehaviour
                 n_7();
             }
         }
-        if (ColorR == 4)
+        else if (ColorR == 4)
         {
             // The fields for colour 4 are named yelow_1 to yelow_7, and this block uses those
             // names.
@@ -380,7 +380,7 @@ public partial class Creat : MonoBehaviour
                 n_7();
             }
         }
-        if (ColorR == 5)
+        else if (ColorR == 5)
         {
             // Pink is colour 5, the highest value that Random.Range(1, 6) can return.
             if (!pink_1.activeInHierarchy)

@@ -133,14 +133,11 @@ public partial class Creat : MonoBehaviour
             }
             else
             {
-                // Every blue piece is busy, so draw again. The recursive call overwrites ColorR
-                // before the later colour checks in this frame read it.
+                // Every blue piece is busy, so draw again.
                 n_8();
             }
         }
-        // The colour checks are separate ifs, not an else-if chain, so this test still runs after
-        // the blue block returns.
-        if (this.ColorR == 2)
+        else if (this.ColorR == 2)
             {
                 // Green uses the same first-idle-piece search and spawn point as blue.
                 if (!green_1.activeInHierarchy)
@@ -258,7 +255,7 @@ public partial class Creat : MonoBehaviour
                     n_8();
                 }
             }
-        if (this.ColorR == 3)
+        else if (this.ColorR == 3)
         {
             // Red uses the same first-idle-piece search and spawn point as blue.
             if (!red_1.activeInHierarchy)
@@ -372,7 +369,7 @@ public partial class Creat : MonoBehaviour
                 n_8();
             }
         }
-        if (this.ColorR == 4)
+        else if (this.ColorR == 4)
             {
                 // The yelow_ fields are used with that spelling, and the same spawn logic as blue
                 // applies.
@@ -487,7 +484,7 @@ public partial class Creat : MonoBehaviour
                     n_8();
                 }
             }
-        if (this.ColorR == 5)
+        else if (this.ColorR == 5)
             {
                 // Pink uses the same first-idle-piece search and spawn point as blue.
                 if (!pink_1.activeInHierarchy)

@@ -3,14 +3,13 @@ using System.Xml.Serialization;
 public partial class Creat : MonoBehaviour
 {
 	/// <summary>
-	/// Places plates for cell 9 when FixedUpdate handles its flag. It has five independent colour
-	/// blocks, each rolling its own number, so one call can activate no piece, or one piece of
-	/// several colours. A block fires only when its own roll matches its colour.
+	/// Places one plate for cell 9 when FixedUpdate handles its flag. It rolls one colour, and only
+	/// the colour block that matches the roll runs.
 	/// </summary>
 	public virtual void n_9 () 
 	{ 
-		// The integer overload of Random.Range excludes the maximum, so this yields 1 to 5. Each
-		// block matches on average one roll in five.
+		// The integer overload of Random.Range excludes the maximum, so this yields 1 to 5, one
+		// value per colour block.
 		ColorR = Random.Range(1, 6);	
 			// Because this if has no braces, the dangling else chain below binds to the inner
 			// activeInHierarchy test. The final else therefore runs only when the roll is 1 and
@@ -133,12 +132,9 @@ public partial class Creat : MonoBehaviour
 else {n_9();}
 
 
-// This reroll replaces the value used by the blue block. The green test below uses a fresh roll,
-// independent of the previous one.
-ColorR = Random.Range(1, 6);	
 			// As with blue, the else chain binds to the piece tests. The recursion below runs only
 			// on a roll of 2 with all seven green pieces active.
-			if(ColorR == 2)
+			else if(ColorR == 2)
 			if (!green_1.activeInHierarchy)
 			{
 					// The same pattern as blue applies: the first inactive green piece is
@@ -247,10 +243,8 @@ ColorR = Random.Range(1, 6);
 else {n_9();}
 			
 			
-			// This is a fresh roll for the red block, independent of the blue and green rolls.
-			ColorR = Random.Range(1, 6);	
 			// The trailing else runs only on a roll of 3 with all seven red pieces active.
-			if(ColorR == 3)
+			else if(ColorR == 3)
 			if (!red_1.activeInHierarchy)
 			{
 					// The first inactive red piece is activated, then moved to the shared start
@@ -359,10 +353,8 @@ else {n_9();}
 else {n_9();}
 			
 			
-			// This is a fresh roll for the yellow block.
-			ColorR = Random.Range(1, 6);	
 			// The trailing else runs only on a roll of 4 with all seven yelow pieces active.
-			if(ColorR == 4)
+			else if(ColorR == 4)
 			if (!yelow_1.activeInHierarchy)
 			{
 					// The first inactive yelow piece is activated, then moved to the shared start
@@ -471,10 +463,8 @@ else {n_9();}
 else {n_9();}
 
 			
-			// This is a fresh roll for the pink block, the last one in the frame.
-			ColorR = Random.Range(1, 6);	
 			// The trailing else runs only on a roll of 5 with all seven pink pieces active.
-			if(ColorR == 5)
+			else if(ColorR == 5)
 			if (!pink_1.activeInHierarchy)
 			{
 					// The first inactive pink piece is activated, then moved to the shared start

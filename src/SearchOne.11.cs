@@ -13,10 +13,9 @@ public partial class SearchOne : MonoBehaviour
 		Index_8 = _trigger1.info;
 		trigger _trigger2 = (trigger)trig_12.GetComponent(typeof(trigger));
 		Index_12 = _trigger2.info;
-		// Group ranges: blue below 7, green 8 to 14, red 15 to 21, yellow 22 to 28, pink 29 to 35.
-		// Both bounds must hold for both slots. A value of exactly 7 matches no group, so a pair
-		// reporting 7 hides nothing. Values above 35 are also ignored.
-		if(Index_8 < 7 && Index_12 < 7){
+		// Group ranges: blue up to 7, green 8 to 14, red 15 to 21, yellow 22 to 28, pink 29 to 35.
+		// Both bounds must hold for both slots. Values above 35 are ignored.
+		if(Index_8 <= 7 && Index_12 <= 7){
 
 			// Both axes are strict comparisons, so a piece at exactly x = 2.2 or y = 0.8 is left
 			// alone. The x window is only 0.1 wide, so pieces have to sit almost exactly on that
@@ -259,9 +258,9 @@ public partial class SearchOne : MonoBehaviour
 		Index_12 = _trigger2.info;
 		trigger _trigger3 = (trigger)trig_16.GetComponent(typeof(trigger));
 		Index_16 = _trigger3.info;
-		// Same colour ranges as Go_8_12. A value of exactly 7 belongs to no group, and both slots
+		// Same colour ranges as Go_8_12. Both slots
 		// must fall in the same range for anything to be hidden.
-		if(Index_12 < 7 && Index_16 < 7){
+		if(Index_12 <= 7 && Index_16 <= 7){
 
 			if(blue_1.transform.position.x > 2.2f && blue_1.transform.position.x < 2.3f){
 				// This band overlaps the one in Go_8_12 for y between -0.8 and -0.7, so a piece

@@ -16,9 +16,8 @@ public partial class SearchOne : MonoBehaviour
 		trigger trigger2 = (trigger)trig_7.GetComponent(typeof(trigger));
 		Index_7 = trigger2.info;
 		// The group ranges are disjoint, so at most one of the five blocks below runs per call.
-		// This block is the blue group, taking any value below 7, negatives included. A value of
-		// exactly 7 matches no group here or in any block below, so nothing is removed for it.
-		if (Index_6 < 7 && Index_7 < 7)
+		// This block is the blue group, taking any value up to 7, negatives included.
+		if (Index_6 <= 7 && Index_7 <= 7)
 		{
 			// Each of the four nested tests rejects a bound with <= or >=, so the zone is open on
 			// every side. A piece sitting exactly on x = -0.8, x = 0.8, y = 0.7 or y = 0.8 stays
@@ -561,8 +560,8 @@ public partial class SearchOne : MonoBehaviour
 		Index_7 = trigger.info;
 		trigger trigger2 = (trigger)trig_8.GetComponent(typeof(trigger));
 		Index_8 = trigger2.info;
-		// The blue group is both indexes below 7. As in Go_6_7, exactly 7 matches no group.
-		if (Index_7 < 7 && Index_8 < 7)
+		// The blue group is both indexes up to 7, as in Go_6_7.
+		if (Index_7 <= 7 && Index_8 <= 7)
 		{
 			// The bounds are exclusive, so pieces at exactly x = 0.7 or x = 2.3 are left in place.
 			// The zone is 1.6 wide in x, against 1.6 for Go_6_7's -0.8..0.8.

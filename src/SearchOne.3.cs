@@ -20,7 +20,7 @@ public partial class SearchOne : MonoBehaviour
 		// Each colour group is a band of info values, and both slots must fall in the same band.
 		// For example, 3 and 5 are both blue, so the blue pieces are checked. With 3 and 10 no
 		// band matches and nothing is hidden.
-		if(Index_9 < 7 && Index_10 < 7)
+		if(Index_9 <= 7 && Index_10 <= 7)
 		{
 			// A piece is inside the strip only when -2.3 < x < -0.7 and -0.8 < y < -0.7, with
 			// every bound exclusive. For example, (-1.5, -0.75) is hidden, but a piece at exactly
@@ -274,7 +274,7 @@ public partial class SearchOne : MonoBehaviour
 		trigger index2 = (trigger) trig_11.GetComponent(typeof ( trigger));
 		Index_11 = index2.info;
 		
-		if(Index_10 < 7 && Index_11 < 7)
+		if(Index_10 <= 7 && Index_11 <= 7)
 		{
 			// The strip here is -0.8 < x < 0.8 and -0.8 < y < -0.7, all bounds exclusive. For
 			// example, (0, -0.75) is hidden, while (0.8, -0.75) is not. The row is the same as in

@@ -18,10 +18,10 @@ public partial class SearchOne : MonoBehaviour {
 		trigger tr1 = (trigger)trig_15.GetComponent(typeof(trigger));
 		Index_15 = tr1.info;
 		
-		// The bands are below 7 for blue, 8..14 for green, 15..21 for red, 22..28 for yellow and
+		// The bands are up to 7 for blue, 8..14 for green, 15..21 for red, 22..28 for yellow and
 		// 29..35 for pink. Both indexes must fall in the same band. For example, 3 and 5 match
 		// blue, while 3 and 9 match nothing.
-		if(Index_14 < 7  && Index_15 < 7)	{
+		if(Index_14 <= 7  && Index_15 <= 7)	{
 			// The zone for slots 14 and 15 is a box with x strictly between -0.8 and 0.8 and y
 			// strictly between -2.3 and -2.2. All bounds are exclusive, so a piece sitting exactly
 			// at x = 0.8 is not counted. The band is only 0.1 tall, so pieces must be placed at a
@@ -348,7 +348,7 @@ public partial class SearchOne : MonoBehaviour {
 		Index_16 = tr2.info;
 
 		// Same band rule as Go_14_15: both slot indexes must fall in one band of seven.
-		if(Index_15 < 7  && Index_16 < 7)	{
+		if(Index_15 <= 7  && Index_16 <= 7)	{
 			// The zone for slots 15 and 16 is x strictly between 0.7 and 2.3, with the same y band
 			// from -2.3 to -2.2. It overlaps the zone for slots 14 and 15 where x is between 0.7
 			// and 0.8. For example, a piece at x = 0.75 and y = -2.25 falls inside both zones and

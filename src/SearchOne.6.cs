@@ -17,10 +17,10 @@ public partial class SearchOne : MonoBehaviour
         Index_1 = trigger1.info;
         trigger trigger5 = (trigger)trig_5.GetComponent(typeof(trigger));
         Index_5 = trigger5.info;
-        // Colour groups are bands of seven info values. Blue is below 7; green is 8 to 14; red is
-        // 15 to 21; yellow is 22 to 28; pink is 29 to 35. A value of exactly 7, or any value above
-        // 35, falls in no band, so no piece is hidden.
-        if (Index_1 < 7 && Index_5 < 7)
+        // Colour groups are bands of seven info values. Blue is up to 7; green is 8 to 14; red is
+        // 15 to 21; yellow is 22 to 28; pink is 29 to 35. A value above 35 falls in no band, so no
+        // piece is hidden.
+        if (Index_1 <= 7 && Index_5 <= 7)
         {
             // Each piece is tested against an open box: x strictly between -2.3 and -2.2, and y
             // strictly between 0.7 and 2.3. Every bound is exclusive, so a piece sitting exactly
@@ -86,8 +86,8 @@ public partial class SearchOne : MonoBehaviour
                             PlusCreat++;
                         }
         }
-        // The lower bound is strict (Index_1 > 7), which is why the value 7 itself belongs to
-        // neither blue nor green.
+        // The lower bound is strict (Index_1 > 7), so the value 7 itself belongs to blue, not
+        // green.
         if (Index_1 > 7 && Index_1 <= 14 && Index_5 > 7 && Index_5 <= 14)
         {
             if (!(green_1.transform.position.x >= -2.2f))
@@ -344,9 +344,9 @@ public partial class SearchOne : MonoBehaviour
         Index_5 = trigger5.info;
         trigger trigger9 = (trigger)trig_9.GetComponent(typeof(trigger));
         Index_9 = trigger9.info;
-        // The colour bands here are identical to those in Go_1_5, so 7 and values above 35 again
-        // match no colour.
-        if (Index_5 < 7 && Index_9 < 7)
+        // The colour bands here are identical to those in Go_1_5, so values above 35 again match
+        // no colour.
+        if (Index_5 <= 7 && Index_9 <= 7)
         {
             // The box is the same x column as in Go_1_5, but y lies strictly between -0.8 and 0.8.
             if (!(blue_1.transform.position.x >= -2.2f))

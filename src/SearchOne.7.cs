@@ -16,11 +16,11 @@ public partial class SearchOne : MonoBehaviour {
 		trigger  golev_9 = (trigger)trig_9.GetComponent(typeof(trigger));
 		Index_9 = golev_9.info;
 
-		// Each colour has its own band of info values: blue below 7, green 8 to 14, red 15 to 21,
+		// Each colour has its own band of info values: blue up to 7, green 8 to 14, red 15 to 21,
 		// yellow 22 to 28 and pink 29 to 35. Both slots must fall in the same band. For example, 3
-		// and 5 hide blue, while 3 and 9 hide nothing. A value of exactly 7 falls in no band. The
+		// and 5 hide blue, while 3 and 9 hide nothing. The
 		// bands do not overlap, so at most one colour block runs per call.
-		if (Index_9 < 7 && Index_13 <7) {	
+		if (Index_9 <= 7 && Index_13 <=7) {	
 			// The area is open on all sides: x strictly between -2.3 and -2.2, and y strictly
 			// between -2.3 and -0.7. A piece at x = -2.25, y = -1.5 is inside. A piece sitting
 			// exactly on -2.2 or -0.7 is not. The x band is only 0.1 wide, so pieces must sit
@@ -173,9 +173,9 @@ public partial class SearchOne : MonoBehaviour {
 		trigger  golev_6 = (trigger)trig_6.GetComponent(typeof(trigger));
 		Index_6 = golev_6.info;
 
-		// Both slots must be below 7 for blue. This uses the same bands as Go_9_13: green 8 to 14,
+		// Both slots must be up to 7 for blue. This uses the same bands as Go_9_13: green 8 to 14,
 		// red 15 to 21, yellow 22 to 28 and pink 29 to 35.
-		if (Index_2 < 7 && Index_6 <7) {	
+		if (Index_2 <= 7 && Index_6 <=7) {	
 			// The area is open on all sides: x strictly between -0.8 and -0.7, and y strictly
 			// between 0.7 and 2.3. For example, a piece at x = -0.75, y = 1.5 is hidden. This area
 			// mirrors the one in Go_9_13 across the y axis in height, but sits in a different

@@ -18,12 +18,12 @@ public partial class SearchOne : MonoBehaviour
         // Index_10 is shared with Go_10_14, which overwrites it with its own read. Neither method
         // relies on the other's value.
         Index_10 = x.info;
-        // Each colour group is a band of seven index values: blue below 7, green 8..14, red
+        // Each colour group is a band of seven index values: blue up to 7, green 8..14, red
         // 15..21, yellow 22..28, pink 29..35. The bands are inclusive at the top and exclusive at
-        // the bottom. So 7 itself and anything above 35 match no group, and nothing is hidden for
-        // them. The blue test has no lower bound, so 0 and negative indices count as blue. Both
+        // the bottom. So anything above 35 matches no group, and nothing is hidden for
+        // it. The blue test has no lower bound, so 0 and negative indices count as blue. Both
         // slots must fall in the same band; for example, 3 and 5 match, while 6 and 8 do not.
-        if (Index_6 < 7 && Index_10 < 7)
+        if (Index_6 <= 7 && Index_10 <= 7)
         {
             // Every test is written as a negated inequality, so the edges are excluded. A piece
             // counts only if -0.8 < x < -0.7 and -0.8 < y < 0.8. A piece at exactly x = -0.8 or y
@@ -353,9 +353,9 @@ public partial class SearchOne : MonoBehaviour
         Index_10 = a.info;
         trigger x = ((trigger)trig_14.GetComponent(typeof(trigger)));
         Index_14 = x.info;
-        // The colour bands are the same as in Go_6_10: below 7 is blue, 8..14 green, 15..21 red,
-        // 22..28 yellow and 29..35 pink. A value of 7 or above 35 in either slot matches nothing.
-        if (Index_10 < 7 && Index_14 < 7)
+        // The colour bands are the same as in Go_6_10: up to 7 is blue, 8..14 green, 15..21 red,
+        // 22..28 yellow and 29..35 pink. A value above 35 in either slot matches nothing.
+        if (Index_10 <= 7 && Index_14 <= 7)
         {
             // The x strip is the same as in Go_6_10; only the y bounds differ. For example, a
             // piece at (-0.75, -1.5) is hidden here, while one at (-0.75, -2.3) is not, because

@@ -16,9 +16,8 @@ public partial class SearchOne : MonoBehaviour
 		Index_3 = trigger.info;
 		trigger trigger2 = (trigger)trig_7.GetComponent(typeof(trigger));
 		Index_7 = trigger2.info;
-		// The blue group is any value below 7. A value of exactly 7 fails this test and every
-		// later one (green starts above 7), so a sensor reading 7 never clears anything.
-		if (Index_3 < 7 && Index_7 < 7)
+		// The blue group is any value up to 7; green starts above 7.
+		if (Index_3 <= 7 && Index_7 <= 7)
 		{
 			// The zone for this pair is open on all sides: x strictly between 0.7 and 0.8, and y
 			// strictly between 0.7 and 2.3. A piece sitting exactly on an edge, such as x = 0.7,
@@ -340,8 +339,8 @@ public partial class SearchOne : MonoBehaviour
 		Index_7 = trigger.info;
 		trigger trigger2 = (trigger)trig_11.GetComponent(typeof(trigger));
 		Index_11 = trigger2.info;
-		// The blue group is below 7, as in Go_3_7. A value of exactly 7 matches no colour.
-		if (Index_7 < 7 && Index_11 < 7)
+		// The blue group is up to 7, as in Go_3_7.
+		if (Index_7 <= 7 && Index_11 <= 7)
 		{
 			// The zone for this pair is x strictly between 0.7 and 0.8, and y strictly between
 			// -0.8 and 0.8. It shares its x band with the Go_3_7 zone, and the two y bands overlap

@@ -5,7 +5,7 @@ public partial class SearchOne : MonoBehaviour
     /// <summary>
     /// Reads both trigger slots, hides every piece of the shared colour group that lies inside this
     /// pair's zone, then resets the triggers. Each group is picked by a range of the trigger's info
-    /// value: blue below 7, green 8 to 14, red 15 to 21, yellow 22 to 28, pink 29 to 35, with each
+    /// value: blue up to 7, green 8 to 14, red 15 to 21, yellow 22 to 28, pink 29 to 35, with each
     /// upper bound included. Both slots must fall in the same range. A mixed pair hides nothing,
     /// and the triggers are still reset.
     /// </summary>
@@ -21,9 +21,9 @@ public partial class SearchOne : MonoBehaviour
         var secondTrigger = (trigger)trig_4.GetComponent(typeof(trigger));
         Index_4 = secondTrigger.info;
 
-        // The lower bound here is open, so any info below 7, including zero or a negative value,
-        // counts as blue. The value 7 satisfies neither this test nor the green one.
-        if (Index_3 < 7 && Index_4 < 7)
+        // The lower bound here is open, so any info up to 7, including zero or a negative value,
+        // counts as blue.
+        if (Index_3 <= 7 && Index_4 <= 7)
         {
             // Each piece is hidden only when x lies strictly between 0.7 and 2.3 and y lies
             // strictly between 2.2 and 2.3. Every edge is excluded. For example, (1.5, 2.25) is
@@ -246,8 +246,8 @@ public partial class SearchOne : MonoBehaviour
         var secondTrigger = (trigger)trig_6.GetComponent(typeof(trigger));
         Index_6 = secondTrigger.info;
 
-        // As in Go_3_4, any info below 7 counts as blue and the value 7 matches no group.
-        if (Index_5 < 7 && Index_6 < 7)
+        // As in Go_3_4, any info up to 7 counts as blue.
+        if (Index_5 <= 7 && Index_6 <= 7)
         {
             // Hidden only when x lies strictly between -2.3 and -0.7 and y lies strictly between
             // 0.7 and 0.8. The comparisons are mirrored because x is negative here. For example,

@@ -170,10 +170,10 @@ public partial class SearchOne : MonoBehaviour
         Index_1 = trig_1i.info;
         trigger trig_2i = (trigger)trig_2.GetComponent(typeof(trigger));
         Index_2 = trig_2i.info;
-        // The bands are: blue below 7, green above 7 up to 14, red above 14 up to 21, yellow above
+        // The bands are: blue up to 7, green above 7 up to 14, red above 14 up to 21, yellow above
         // 21 up to 28, and pink above 28 up to 35. The bands do not overlap, so at most one color
         // block runs per call. A reading above 35 matches no band and clears nothing.
-        if (Index_1 < 7 && Index_2 < 7)
+        if (Index_1 <= 7 && Index_2 <= 7)
         {
             // The area is only 0.1 units tall. A tile whose y is off by more than that, for
             // example while it is still moving, is neither hidden nor counted.
@@ -390,7 +390,7 @@ public partial class SearchOne : MonoBehaviour
         Index_3 = trig_3i.info;
         // A tile in the area is hidden only when its own color block runs. So a blue tile sitting
         // between slots holding red readings stays visible.
-        if (Index_2 < 7 && Index_3 < 7)
+        if (Index_2 <= 7 && Index_3 <= 7)
         {
             // The x bounds are strict, so a tile at exactly -0.8 or 0.8 falls outside this area.
             if ((blue_1.transform.position.x > -0.8f) && (blue_1.transform.position.x < 0.8f) && (blue_1.transform.position.y > 2.2f) && (blue_1.transform.position.y < 2.3f))
