@@ -24,12 +24,15 @@ public class JobTests : GameTest
         Load(0, "Logo11", style);
         var lights = new[] { "Light_Red", "Light_Orange", "Light_Green", "Light_Blue", "Light_Blue2" };
         var lit = new List<string>();
-        while (SceneManager.activeSceneIndex == 0 && SceneManager.hasQuit == false && lit.Count < 99)
+        var overlay = 1f;
+        for (var step = 0; SceneManager.activeSceneIndex == 0 && step < 1000; step++)
         {
+            lit.AddRange(lights.Where(l => !lit.Contains(l) && Find(l).GetComponent<Light>().intensity > 0));
+            overlay = System.Math.Min(overlay, Find("BlackFon").GetComponent<SpriteRenderer>().color.a);
             SceneManager.Run(0.02f);
-            lit.AddRange(lights.Where(l => SceneManager.activeSceneIndex == 0 && !lit.Contains(l) && Find(l).GetComponent<Light>().intensity > 0));
         }
         Assert.Equal(lights, lit);
+        Assert.True(overlay <= 0, "the overlay cleared");
         Assert.Equal("Add", SceneManager.activeSceneName);
     }
 
