@@ -686,32 +686,28 @@ public partial class SearchOne : MonoBehaviour
 			PlusCreat++;
 			}else{}
 				
-			// The final test in this chain reads yelow_3's position, not pink_3's. Moving either
-			// piece changes whether pink_3 is removed.
 			if(pink_3.transform.position.x > 2.2f)
 				if(pink_3.transform.position.x < 2.3f)
 				if(pink_3.transform.position.y < 2.3f)
-				if(yelow_3.transform.position.y > 0.7f)
+				if(pink_3.transform.position.y > 0.7f)
 			{
 			pink_3.SetActive(false);
 			PlusCreat++;
 			}else{}
 				
-			// The final test here reads yelow_4's y.
 			if(pink_4.transform.position.x > 2.2f)
 				if(pink_4.transform.position.x < 2.3f)
 				if(pink_4.transform.position.y < 2.3f)
-				if(yelow_4.transform.position.y > 0.7f)
+				if(pink_4.transform.position.y > 0.7f)
 			{
 			pink_4.SetActive(false);
 			PlusCreat++;
 			}else{}
 				
-			// The final test here reads yelow_5's y.
 			if(pink_5.transform.position.x > 2.2f)
 				if(pink_5.transform.position.x < 2.3f)
 				if(pink_5.transform.position.y < 2.3f)
-				if(yelow_5.transform.position.y > 0.7f)
+				if(pink_5.transform.position.y > 0.7f)
 			{
 			pink_5.SetActive(false);
 			PlusCreat++;

@@ -240,7 +240,7 @@ namespace UnityEngine
     public static class PlayerPrefs
     {
         public static string path = System.IO.Path.Combine(
-            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "game-playerprefs.txt");
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "game-playerprefs.txt");
 
         static Dictionary<string, string> Read() => File.Exists(path)
             ? File.ReadAllLines(path).Select(l => l.Split('=', 2)).ToDictionary(p => p[0], p => p[1])

@@ -7,7 +7,7 @@ using Xunit;
 public class RuleTests : GameTest
 {
     [Fact]
-    public void EveryNeighbourPairClearsItsOwnColourOnlyBlueSevenIncluded()
+    public void EveryNeighbourPairClearsItsOwnColourOnlyBlueSevenAndPinkOnFourAndEightIncluded()
     {
         EmptyBoard();
         var score = Find("TextScoreNaw").GetComponent<TextMesh>();
@@ -30,6 +30,18 @@ public class RuleTests : GameTest
                     AssertOn(other, b);
                 }
             }
+        // A pink pair on cells 4 and 8 clears wherever the yellow plates of its numbers stand.
+        foreach (var (plate, way) in new[] { ("plate_Pink_3", "down"), ("plate_Pink_4", "up") })
+        {
+            foreach (var other in Plates())
+                other.SetActive(false);
+            Find("plate_Yelow_3").transform.position = Find("plate_Yelow_4").transform.position = new Vector3(10, -10);
+            Place("plate_Pink_3", 4);
+            Place("plate_Pink_4", 8);
+            var before = int.Parse(score.text);
+            Program.Execute($"swipe {plate} {way}");
+            Assert.True(int.Parse(score.text) == before + 2, $"{plate} swiped {way}");
+        }
     }
 
     [Fact]
