@@ -255,7 +255,6 @@ namespace UnityEngine
         {
             var keys = Read();
             keys[key] = value.ToString(CultureInfo.InvariantCulture);
-            Directory.CreateDirectory(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(path)));
             File.WriteAllLines(path, keys.Select(p => p.Key + "=" + p.Value));
         }
     }
