@@ -188,10 +188,10 @@ public class Logo11 : MonoBehaviour {
                     Zapusk = 6;
 
 
-            // Light_Blue2 rises a second time and stays lit for the scene change.
+            // The logo light RalraRel rises last and stays lit for the scene change.
             if (Zapusk == 6)
-                if (Light_Blue2.intensity < 1)
-                    Light_Blue2.intensity = Light_Blue2.intensity + 0.05f;
+                if (RalraRel.intensity < 1)
+                    RalraRel.intensity = RalraRel.intensity + 0.05f;
                 else
                 {
                     Zapusk = 0;
