@@ -8,11 +8,11 @@ using UnityEngine.SceneManagement;
 
 public static class Program
 {
-    // A swipe moves the pointer 100 pixels that way and 1 pixel across, as a finger does.
+    // A swipe moves the pointer 100 pixels that way.
     static readonly Dictionary<string, Vector3> Swipes = new Dictionary<string, Vector3>
     {
-        ["left"] = new Vector3(-100, 1), ["right"] = new Vector3(100, 1),
-        ["up"] = new Vector3(1, 100), ["down"] = new Vector3(1, -100),
+        ["left"] = new Vector3(-100, 0), ["right"] = new Vector3(100, 0),
+        ["up"] = new Vector3(0, 100), ["down"] = new Vector3(0, -100),
     };
 
     public static void Main(string[] args)

@@ -47,9 +47,14 @@ public class TransformAll : MonoBehaviour
         // why a negative XFl maps to OsX = 1.
         this.XFl = this.TapStart.x - this.TapEnd.x;
         this.YFl = this.TapStart.y - this.TapEnd.y;
+        // Each quadrant below also takes one half-axis (x > 0 with y >= 0, x >= 0 with y < 0,
+        // x <= 0 with y > 0, x < 0 with y <= 0), so a swipe straight along an axis is read too. Only
+        // a tap that does not move matches none, and it sets no direction.
+        this.OsX = 0;
+        this.OsY = 0;
         if (!((this.XFl <= 0)))
         {
-            if (!((this.YFl <= 0)))
+            if (!((this.YFl < 0)))
             {
                 // The larger distance decides the axis. For example, XFl = 30 and YFl = 10 gives
                 // left. When the two are equal, the vertical direction wins.
@@ -65,9 +70,7 @@ public class TransformAll : MonoBehaviour
                 }
             }
         }
-        // A delta of exactly 0 on either axis matches none of the four quadrants. OsX and OsY then
-        // keep the previous swipe's values.
-        if (!((this.XFl <= 0)))
+        if (!((this.XFl < 0)))
         {
             if (!((this.YFl >= 0)))
             {
@@ -83,7 +86,7 @@ public class TransformAll : MonoBehaviour
                 }
             }
         }
-        if (!((this.XFl >= 0)))
+        if (!((this.XFl > 0)))
         {
             if (!((this.YFl <= 0)))
             {
@@ -101,7 +104,7 @@ public class TransformAll : MonoBehaviour
         }
         if (!((this.XFl >= 0)))
         {
-            if (!((this.YFl >= 0)))
+            if (!((this.YFl > 0)))
             {
                 if (!((-this.XFl <= -this.YFl)))
                 {
