@@ -50,6 +50,10 @@ public partial class Creat : MonoBehaviour
     /// wraparound.
     /// </summary>
     public int Coord;
+    /// <summary>
+    /// How many cells DoNothing has stepped on since CreatPlate's roll.
+    /// </summary>
+    private int Steps;
     public GameObject Trig_1;
     public GameObject Trig_2;
     public GameObject Trig_3;
@@ -107,45 +111,46 @@ public partial class Creat : MonoBehaviour
     private int FilterC_16;
 
     /// <summary>
-    /// Copies each trigger's info into a snapshot field. SearchNaw reads only these copies, so any
-    /// change in a trigger goes unseen until this runs again. A zero copy means the cell counts as
-    /// free. Each Trig_ field needs a trigger component, because the cast result is dereferenced
+    /// Copies each trigger's info, plus the cell's pending FilterC flag, into a snapshot field.
+    /// SearchNaw reads only these copies, so any change in a trigger goes unseen until this runs
+    /// again. A zero copy means the cell counts as free; a cell still waiting for its plate does
+    /// not. Each Trig_ field needs a trigger component, because the cast result is dereferenced
     /// right away.
     /// </summary>
     public virtual void GetNaw()
     {
         trigger trigger_1 = (trigger)Trig_1.GetComponent(typeof(trigger));
-        maxInfo_1 = trigger_1.info;
+        maxInfo_1 = trigger_1.info + FilterC_1;
         trigger trigger_2 = (trigger)Trig_2.GetComponent(typeof(trigger));
-        maxInfo_2 = trigger_2.info;
+        maxInfo_2 = trigger_2.info + FilterC_2;
         trigger trigger_3 = (trigger)Trig_3.GetComponent(typeof(trigger));
-        maxInfo_3 = trigger_3.info;
+        maxInfo_3 = trigger_3.info + FilterC_3;
         trigger trigger_4 = (trigger)Trig_4.GetComponent(typeof(trigger));
-        maxInfo_4 = trigger_4.info;
+        maxInfo_4 = trigger_4.info + FilterC_4;
         trigger trigger_5 = (trigger)Trig_5.GetComponent(typeof(trigger));
-        maxInfo_5 = trigger_5.info;
+        maxInfo_5 = trigger_5.info + FilterC_5;
         trigger trigger_6 = (trigger)Trig_6.GetComponent(typeof(trigger));
-        maxInfo_6 = trigger_6.info;
+        maxInfo_6 = trigger_6.info + FilterC_6;
         trigger trigger_7 = (trigger)Trig_7.GetComponent(typeof(trigger));
-        maxInfo_7 = trigger_7.info;
+        maxInfo_7 = trigger_7.info + FilterC_7;
         trigger trigger_8 = (trigger)Trig_8.GetComponent(typeof(trigger));
-        maxInfo_8 = trigger_8.info;
+        maxInfo_8 = trigger_8.info + FilterC_8;
         trigger trigger_9 = (trigger)Trig_9.GetComponent(typeof(trigger));
-        maxInfo_9 = trigger_9.info;
+        maxInfo_9 = trigger_9.info + FilterC_9;
         trigger trigger_10 = (trigger)Trig_10.GetComponent(typeof(trigger));
-        maxInfo_10 = trigger_10.info;
+        maxInfo_10 = trigger_10.info + FilterC_10;
         trigger trigger_11 = (trigger)Trig_11.GetComponent(typeof(trigger));
-        maxInfo_11 = trigger_11.info;
+        maxInfo_11 = trigger_11.info + FilterC_11;
         trigger trigger_12 = (trigger)Trig_12.GetComponent(typeof(trigger));
-        maxInfo_12 = trigger_12.info;
+        maxInfo_12 = trigger_12.info + FilterC_12;
         trigger trigger_13 = (trigger)Trig_13.GetComponent(typeof(trigger));
-        maxInfo_13 = trigger_13.info;
+        maxInfo_13 = trigger_13.info + FilterC_13;
         trigger trigger_14 = (trigger)Trig_14.GetComponent(typeof(trigger));
-        maxInfo_14 = trigger_14.info;
+        maxInfo_14 = trigger_14.info + FilterC_14;
         trigger trigger_15 = (trigger)Trig_15.GetComponent(typeof(trigger));
-        maxInfo_15 = trigger_15.info;
+        maxInfo_15 = trigger_15.info + FilterC_15;
         trigger trigger_16 = (trigger)Trig_16.GetComponent(typeof(trigger));
-        maxInfo_16 = trigger_16.info;
+        maxInfo_16 = trigger_16.info + FilterC_16;
     }
 
     /// <summary>
@@ -167,11 +172,13 @@ public partial class Creat : MonoBehaviour
 
     /// <summary>
     /// Steps to the next cell after a taken one, wrapping round the 16 cells. It refreshes the
-    /// snapshot, clears every pending FilterC flag, and searches again, so at most one flag is set
-    /// by the search that follows.
+    /// snapshot and searches again. Fifteen steps try every other cell, so a sixteenth means the
+    /// board is full and nothing is flagged.
     /// </summary>
     public virtual void DoNothing()
     {
+        if (++Steps > 15)
+            return;
         GetNaw();
         // Coord values 1 to 15 move up by one, and 16, or anything above it, goes back to 1.
         // Example: 15 becomes 16, and 16 becomes 1.
@@ -179,31 +186,13 @@ public partial class Creat : MonoBehaviour
             Coord++;
         else
             Coord = 1;
-        // Every flag is cleared here, including flags set by earlier CreatPlate calls in the same
-        // frame that FixedUpdate has not yet handled.
-        FilterC_1 = 0;
-        FilterC_2 = 0;
-        FilterC_3 = 0;
-        FilterC_4 = 0;
-        FilterC_5 = 0;
-        FilterC_6 = 0;
-        FilterC_7 = 0;
-        FilterC_8 = 0;
-        FilterC_9 = 0;
-        FilterC_10 = 0;
-        FilterC_11 = 0;
-        FilterC_12 = 0;
-        FilterC_13 = 0;
-        FilterC_14 = 0;
-        FilterC_15 = 0;
-        FilterC_16 = 0;
         SearchNaw();
     }
 
     /// <summary>
     /// Picks one random cell and flags it for a plate if its snapshot is zero. Otherwise DoNothing
-    /// walks forward to the next cell. The snapshot is refreshed first, so a cell filled by an
-    /// earlier placement is seen as taken.
+    /// walks forward to the next cell. The snapshot is refreshed first, so a cell filled or flagged
+    /// by an earlier placement is seen as taken.
     /// </summary>
     public virtual void CreatPlate()
     {
@@ -212,6 +201,7 @@ public partial class Creat : MonoBehaviour
         // value per Trig_/maxInfo_/FilterC_ slot. Zero or 17 would match no branch in SearchNaw,
         // and nothing would be flagged.
         Coord = UnityEngine.Random.Range(1, 17);
+        Steps = 0;
         SearchNaw();
     }
 
