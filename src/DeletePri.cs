@@ -41,11 +41,9 @@ public class DeletePri : MonoBehaviour
         else
             if (Blok2 == 1)
         {
-            // Turning the marker off and on twice in one step leaves it active. Because each
-            // SetActive(true) runs its enable callbacks again, those callbacks fire twice.
+            // Turning the marker off and on in one step leaves it active and runs its enable
+            // callbacks once more.
             Blok1 = 1;
-            MuDelete.SetActive(false);
-            MuDelete.SetActive(true);
             MuDelete.SetActive(false);
             MuDelete.SetActive(true);
             StartCoroutine(funkBack());
