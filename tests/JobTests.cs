@@ -22,7 +22,7 @@ public class JobTests : GameTest
     public void Logo11LightsInOrderThenLoadsTheAdScreen(int style)
     {
         Load(0, "Logo11", style);
-        var lights = new[] { "Light_Red", "Light_Orange", "Light_Green", "Light_Blue", "Light_Blue2" };
+        var lights = new[] { "Light_Red", "Light_Orange", "Light_Green", "Light_Blue", "Light_Blue2", "RalraRel" };
         var lit = new List<string>();
         var overlay = 1f;
         for (var step = 0; SceneManager.activeSceneIndex == 0 && step < 1000; step++)
@@ -150,12 +150,12 @@ public class JobTests : GameTest
     }
 
     [Fact]
-    public void BoardStartsWithUpToSevenPlatesEachAloneOnACell()
+    public void BoardStartsWithSevenPlatesEachAloneOnACell()
     {
         Load(2);
         SceneManager.Run(0.4f);
         var cells = Plates().Select(p => Enumerable.Range(1, 16).Single(c => Scenes.Cell(c).x == p.transform.position.x && Scenes.Cell(c).y == p.transform.position.y)).ToList();
-        Assert.InRange(cells.Count, 1, 7);
+        Assert.Equal(7, cells.Count);
         Assert.Equal(cells.Count, cells.Distinct().Count());
     }
 
@@ -185,6 +185,19 @@ public class JobTests : GameTest
         Program.Execute("swipe plate_Blue_1 down");
         AssertOn("plate_Blue_1", 5);
         Assert.Equal(4, Plates().Length);
+        Program.Execute("tap plate_Blue_1");
+        SceneManager.Run(1);
+        AssertOn("plate_Blue_1", 5);
+        // A slide into the last free cell: the first new plate fills the cell it left, the second
+        // finds the board full.
+        var names = Scenes.Colors.SelectMany(color => Enumerable.Range(1, 7).Select(number => $"plate_{color}_{number}")).ToArray();
+        foreach (var plate in Plates())
+            plate.SetActive(false);
+        for (var cell = 1; cell <= 15; cell++)
+            Place(names[cell - 1], cell);
+        Program.Execute($"swipe {names[11]} down");
+        AssertOn(names[11], 16);
+        Assert.Equal(16, Plates().Length);
     }
 
     [Fact]
