@@ -7,7 +7,7 @@ public partial class Creat : MonoBehaviour
 	/// colour, and moves it to the start point at x = -0.75, y = -0.75. At most one piece is
 	/// activated per completed call.
 	/// </summary>
-	public virtual void n_10()
+	public virtual void PlaceOnCell_10()
 	{
 		// The int overload of Random.Range excludes its upper bound, so ColorR is 1 to 5, one
 		// value per colour branch below. Widening the range past 6 would add values that match no
@@ -109,7 +109,7 @@ public partial class Creat : MonoBehaviour
 				// All seven blue pieces are active, so the method calls itself to draw a new
 				// colour. The new draw is independent and can pick blue again, so this may recurse
 				// several times. It returns only once a colour with an idle piece is drawn.
-				n_10();
+				PlaceOnCell_10();
 			}
 		}
 		else if (ColorR == 2)
@@ -195,7 +195,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// All green pieces are active, so a fresh colour is drawn, with the same re-roll
 				// behaviour as the blue branch.
-				n_10();
+				PlaceOnCell_10();
 			}
 		}
 		else if (ColorR == 3)
@@ -281,7 +281,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// All red pieces are active, so a fresh colour is drawn, with the same re-roll
 				// behaviour as the blue branch.
-				n_10();
+				PlaceOnCell_10();
 			}
 		}
 		else if (ColorR == 4)
@@ -369,7 +369,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// All yelow pieces are active, so a fresh colour is drawn, with the same re-roll
 				// behaviour as the blue branch.
-				n_10();
+				PlaceOnCell_10();
 			}
 		}
 		else if (ColorR == 5)
@@ -455,7 +455,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// All pink pieces are active, so a fresh colour is drawn. With 35 pieces in total,
 				// 35 pieces are active when all five colour pools are full.
-				n_10();
+				PlaceOnCell_10();
 			}
 		}
 	}

@@ -3,7 +3,7 @@ using UnityEngine.SceneManagement;
 
 public partial class Creat : MonoBehaviour {
 
-	public void n_11() {
+	public void PlaceOnCell_11() {
 
 		// Random.Range with int arguments excludes the upper bound, so ColorR is always 1 to 5,
 		// one value per colour block below.
@@ -117,7 +117,7 @@ public partial class Creat : MonoBehaviour {
 			temp_y.y = y;
 			blue_7.transform.position = temp_y;
 		}
-		else { n_11();}
+		else { PlaceOnCell_11();}
 		// Green follows the same rule as blue: take the first inactive of slots 1 to 7 and place
 		// it at the fixed spawn point.
 		else if (ColorR == 2)if (!green_1.activeInHierarchy){
@@ -218,7 +218,7 @@ public partial class Creat : MonoBehaviour {
 			temp_y.y = y;
 			green_7.transform.position = temp_y;
 		}
-		else { n_11();}
+		else { PlaceOnCell_11();}
 		// Red follows the same rule: take the first inactive of slots 1 to 7 and place it at the
 		// fixed spawn point.
 		else if (ColorR == 3)if (!red_1.activeInHierarchy){
@@ -319,7 +319,7 @@ public partial class Creat : MonoBehaviour {
 			temp_y.y = y;
 			red_7.transform.position = temp_y;
 		}
-		else { n_11();}
+		else { PlaceOnCell_11();}
 		// Yellow pieces are referenced through the yelow_ fields. They follow the same
 		// first-inactive rule and use the same spawn point.
 		else if (ColorR == 4)if (!yelow_1.activeInHierarchy){
@@ -427,7 +427,7 @@ public partial class Creat : MonoBehaviour {
 			temp_y.y = y;
 			yelow_7.transform.position = temp_y;
 		}
-		else { n_11();}
+		else { PlaceOnCell_11();}
 		// Pink is the last colour tested, for ColorR equal to 5. It follows the same
 		// first-inactive rule and uses the same spawn point.
 		else if (ColorR == 5)if (!pink_1.activeInHierarchy){
@@ -528,6 +528,6 @@ public partial class Creat : MonoBehaviour {
 			temp_y.y = y;
 			pink_7.transform.position = temp_y;
 		}
-		else { n_11();}
+		else { PlaceOnCell_11();}
 	}
 }

@@ -10,7 +10,7 @@ public partial class Creat : MonoBehaviour
 	/// filled up can be picked repeatedly before another colour comes up. When all 35 pieces are
 	/// active, no roll can succeed and the recursion never ends.
 	/// </summary>
-	public virtual void n_12()
+	public virtual void PlaceOnCell_12()
 	{
 		// The int overload of Random.Range excludes its upper bound, so this yields 1 to 5
 		// inclusive, one value per colour. Changing 6 to 5 would make pink unreachable, and
@@ -39,7 +39,7 @@ public partial class Creat : MonoBehaviour
 										// All seven blue pieces are active. Reroll the colour. The
 										// return below stops the later ColorR tests from running
 										// against the value set by this nested call.
-										n_12();
+										PlaceOnCell_12();
 										return;
 									}
 									else
@@ -173,7 +173,7 @@ public partial class Creat : MonoBehaviour
 									{
 										// Every green piece is shown. Reroll, then return so the
 										// stale-value checks further down are skipped.
-										n_12();
+										PlaceOnCell_12();
 										return;
 									}
 									else
@@ -293,7 +293,7 @@ public partial class Creat : MonoBehaviour
 									{
 										// Every red piece is shown. Reroll and return so the later
 										// tests ignore the new ColorR.
-										n_12();
+										PlaceOnCell_12();
 										return;
 									}
 									else
@@ -412,7 +412,7 @@ public partial class Creat : MonoBehaviour
 									if (yelow_7.activeInHierarchy)
 									{
 										// Every yellow piece is shown. Reroll and return.
-										n_12();
+										PlaceOnCell_12();
 										return;
 									}
 									else
@@ -537,7 +537,7 @@ public partial class Creat : MonoBehaviour
 									// Every pink piece is shown. Reroll. No return is needed here
 									// because pink is the last block and nothing follows in the
 									// method.
-									n_12();
+									PlaceOnCell_12();
 								}
 								else
 								{

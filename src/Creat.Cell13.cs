@@ -10,7 +10,7 @@ public partial class Creat : MonoBehaviour
 /// the drawn colour are already shown, it calls itself to draw again. So at least one of the 35
 /// pieces must be hidden when this is called, or the redraws never stop.
 /// </summary>
-public virtual void n_13 () 
+public virtual void PlaceOnCell_13 () 
 {
 			// The int overload of Random.Range excludes its upper bound, so this yields 1 to 5,
 			// one value per colour block below. Widening to 6 would leave a value no block
@@ -108,7 +108,7 @@ else
 {
 	// All seven green-block pieces for this colour are shown, so the colour is drawn again. The
 	// same colour can come up repeatedly before another is hit.
-	n_13();
+	PlaceOnCell_13();
 	// The nested call has already spawned a piece and overwritten ColorR. Without this return, the
 	// later ColorR checks would run against the new value, and a second piece could be shown in
 	// the same call.
@@ -200,7 +200,7 @@ else
 {
 	// Redraw because every green piece is shown. The return that follows keeps the later colour
 	// checks from acting on the redrawn ColorR.
-	n_13();
+	PlaceOnCell_13();
 	return;
 }
 }
@@ -287,7 +287,7 @@ else
 {
 	// Redraw because every red piece is shown. The return that follows stops the yelow and pink
 	// checks from running with the new ColorR.
-	n_13();
+	PlaceOnCell_13();
 	return;
 }
 }
@@ -374,7 +374,7 @@ else
 {
 	// Redraw because every yelow piece is shown. The return that follows stops the pink check from
 	// running with the new ColorR.
-	n_13();
+	PlaceOnCell_13();
 	return;
 }
 }
@@ -463,7 +463,7 @@ else
 {
 	// No return is needed here because this is the last colour block, so nothing runs after the
 	// nested call.
-	n_13();
+	PlaceOnCell_13();
 }
 }
 }

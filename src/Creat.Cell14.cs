@@ -8,7 +8,7 @@ public partial class Creat : MonoBehaviour
 	/// colour in order _1 to _7 and moves it to x = -0.75, y = -2.25. Exactly one piece is
 	/// activated per completed call; z is left as it was.
 	/// </summary>
-	public void n_14 ()
+	public void PlaceOnCell_14 ()
 	{
 		// The int overload of Random.Range excludes its upper bound, so Range(1, 6) yields 1 to 5,
 		// one value per colour block below. Adding a colour means raising the 6 and adding a
@@ -153,7 +153,7 @@ public partial class Creat : MonoBehaviour
 				// All seven pieces of this colour are active, so the call retries with a fresh
 				// random colour. Each retry adds a stack frame, and if all 35 pieces of the five
 				// colours are active no retry can succeed and the recursion never ends.
-				n_14();
+				PlaceOnCell_14();
 				// The return stops the outer call from going on to test ColorR after the inner
 				// call has already spawned a piece. The inner call overwrites ColorR, so without
 				// the return a later "if (ColorR == n)" in this frame could match the new value
@@ -290,7 +290,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// Same retry as the blue block; the return here is what keeps the red, yellow and
 				// pink tests from running on the new ColorR.
-				n_14();
+				PlaceOnCell_14();
 				return;
 			}
 		}
@@ -420,7 +420,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// Same retry as the blue block; the return is needed for the yellow and pink tests
 				// that follow.
-				n_14();
+				PlaceOnCell_14();
 				return;
 			}
 		}
@@ -550,7 +550,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// Same retry as the blue block; the return is needed for the pink test that
 				// follows.
-				n_14();
+				PlaceOnCell_14();
 				return;
 			}
 		}
@@ -681,7 +681,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// Same retry as the blue block; a retry can land on pink again, and each such roll
 				// adds another stack frame.
-				n_14();
+				PlaceOnCell_14();
 				return;
 			}
 		}

@@ -2,17 +2,17 @@ using UnityEngine ;
 
 public partial class Creat : MonoBehaviour
 {
-	public virtual void n_15 ()  
+	public virtual void PlaceOnCell_15 ()  
 	{
 		// Random.Range with int arguments excludes the upper bound, so ColorR is 1 to 5, one per
 		// colour branch below. Each draw is uniform, with a 1 in 5 chance per colour. Raising the
 		// 6 without adding a branch would give a value that matches no branch, and the call would
 		// then spawn nothing.
 		ColorR = Random . Range ( 1 , 6 ) ;
-		// The nesting relies on C#'s dangling-else rule. Each trailing "else n_15 ( ) ;" pairs
-		// with the innermost "if", the seventh piece check. The following "else if ( ColorR == ...
-		// )" then pairs with the colour test. Adding braces or statements between these lines can
-		// silently move an else onto a different if.
+		// The nesting relies on C#'s dangling-else rule. Each trailing "else PlaceOnCell_15 ( ) ;"
+		// pairs with the innermost "if", the seventh piece check. The following "else if ( ColorR
+		// == ... )" then pairs with the colour test. Adding braces or statements between these
+		// lines can silently move an else onto a different if.
 		if ( ColorR == 1 ) 
 		if ( ! blue_1 . activeInHierarchy ) 
 		{
@@ -20,8 +20,8 @@ public partial class Creat : MonoBehaviour
 			// but still at its previous position.
 			blue_1 . SetActive ( true ) ;
 			// GetNaw runs exactly once per spawned piece, and only on the branch that actually
-			// activates one. A call that retries through n_15 reaches it in the inner call
-			// instead.
+			// activates one. A call that retries through PlaceOnCell_15 reaches it in the inner
+			// call instead.
 			GetNaw ( ) ;
 			// The spawn point is x 0.75, y -2.25 in world space. The z value of the piece's
 			// current position is kept.
@@ -124,7 +124,7 @@ public partial class Creat : MonoBehaviour
 			blue_7 . transform . position = _position200 ;
 		}
 		else 
-		n_15 ( ) ;
+		PlaceOnCell_15 ( ) ;
 		else if ( ColorR == 2 ) 
 		if ( ! green_1 . activeInHierarchy ) 
 		{
@@ -224,7 +224,7 @@ public partial class Creat : MonoBehaviour
 			green_7 . transform . position = _position214 ;
 		}
 		else 
-		n_15 ( ) ;
+		PlaceOnCell_15 ( ) ;
 		else if ( ColorR == 3 ) 
 		if ( ! red_1 . activeInHierarchy ) 
 		{
@@ -324,7 +324,7 @@ public partial class Creat : MonoBehaviour
 			red_7 . transform . position = _position228 ;
 		}
 		else 
-		n_15 ( ) ;
+		PlaceOnCell_15 ( ) ;
 		else if ( ColorR == 4 ) 
 		if ( ! yelow_1 . activeInHierarchy ) 
 		{
@@ -424,7 +424,7 @@ public partial class Creat : MonoBehaviour
 			yelow_7 . transform . position = _position242 ;
 		}
 		else 
-		n_15 ( ) ;
+		PlaceOnCell_15 ( ) ;
 		else if ( ColorR == 5 ) 
 		if ( ! pink_1 . activeInHierarchy ) 
 		{
@@ -527,6 +527,6 @@ public partial class Creat : MonoBehaviour
 			pink_7 . transform . position = _position256 ;
 		}
 		else 
-		n_15 ( ) ;
+		PlaceOnCell_15 ( ) ;
 	}
 }

@@ -9,7 +9,7 @@ public partial class Creat : MonoBehaviour
     /// GetNaw are declared in another part of this partial class, so their setup is not visible
     /// here. Each colour has seven objects, so at most 35 blocks can be active at once.
     /// </summary>
-    public void n_16()
+    public void PlaceOnCell_16()
     {
         // The int overload of Random.Range excludes its upper bound, so this yields 1 to 5. Each
         // value selects one of the five colour branches below. If the upper bound is raised
@@ -143,7 +143,7 @@ public partial class Creat : MonoBehaviour
                 // a new colour. Nothing limits the depth of this retry. If all 35 pool objects are
                 // active, every roll fails and the recursion continues until the stack overflows.
                 // With only a few free colours left, many retries may happen before one succeeds.
-                n_16();
+                PlaceOnCell_16();
             }
 
         }
@@ -265,7 +265,7 @@ public partial class Creat : MonoBehaviour
             {
                 // Green pool exhausted: the method rolls again by recursion, with the same
                 // unbounded retry as the blue branch.
-                n_16();
+                PlaceOnCell_16();
             }
         }
 
@@ -384,7 +384,7 @@ public partial class Creat : MonoBehaviour
             {
                 // Red pool exhausted: the method rolls again by recursion, with the same unbounded
                 // retry as the blue branch.
-                n_16();
+                PlaceOnCell_16();
             }
         }
 
@@ -506,7 +506,7 @@ public partial class Creat : MonoBehaviour
             {
                 // Yellow pool exhausted: the method rolls again by recursion, with the same
                 // unbounded retry as the blue branch.
-                n_16();
+                PlaceOnCell_16();
             }
         }
 
@@ -626,7 +626,7 @@ public partial class Creat : MonoBehaviour
             {
                 // Pink pool exhausted: the method rolls again by recursion, with the same
                 // unbounded retry as the blue branch.
-                n_16();
+                PlaceOnCell_16();
             }
         }
     }	public void Main() {

@@ -9,7 +9,7 @@ public partial class Creat : MonoBehaviour
 	/// lowest-numbered inactive piece is always the one reused. Inactive means not active in the
 	/// hierarchy, so a piece whose parent is inactive also counts as free.
 	/// </summary>
-	public virtual void n_2()
+	public virtual void PlaceOnCell_2()
 	{
 		// The int overload of Random.Range excludes the upper bound, so this yields 1 to 5, one
 		// value per colour branch below. Widening the range without adding a branch would make
@@ -112,7 +112,7 @@ public partial class Creat : MonoBehaviour
 				// end in a stack overflow. When only a few pieces are free, the chain of retries
 				// can also get long; with one free colour, each draw succeeds with probability
 				// 1/5, so about five calls are needed on average.
-				this.n_2();
+				this.PlaceOnCell_2();
 			}
 		}
 		else if(ColorR == 2)
@@ -198,7 +198,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// All seven green pieces are active, so a new colour is drawn. The same unbounded
 				// recursion applies as for blue.
-				this.n_2();
+				this.PlaceOnCell_2();
 			}
 		}
 		else if(ColorR == 3)
@@ -284,7 +284,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// All seven red pieces are active, so a new colour is drawn. The same unbounded
 				// recursion applies as for blue.
-				this.n_2();
+				this.PlaceOnCell_2();
 			}
 		}
 		else if(ColorR == 4)
@@ -372,7 +372,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// All seven yelow pieces are active, so a new colour is drawn. The same unbounded
 				// recursion applies as for blue.
-				this.n_2();
+				this.PlaceOnCell_2();
 			}
 		}
 		else if(ColorR == 5)
@@ -458,7 +458,7 @@ public partial class Creat : MonoBehaviour
 			{
 				// All seven pink pieces are active, so a new colour is drawn. The same unbounded
 				// recursion applies as for blue.
-				this.n_2();
+				this.PlaceOnCell_2();
 			}
 		}
 	}

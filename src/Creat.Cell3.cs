@@ -6,7 +6,7 @@ public partial class Creat : MonoBehaviour {
 	/// use" means active in the hierarchy. If all seven of the drawn colour are active, it calls
 	/// itself and draws again, so it never returns while every piece of every colour is active.
 	/// </summary>
-	public void n_3() {
+	public void PlaceOnCell_3() {
 		// The int overload of Random.Range excludes the upper bound, so this yields 1 to 5, one
 		// value per colour branch.
 		ColorR = UnityEngine.Random.Range(1, 6);
@@ -18,7 +18,7 @@ public partial class Creat : MonoBehaviour {
 			else if (!blue_5.activeInHierarchy) PlaceAtStart(blue_5);
 			else if (!blue_6.activeInHierarchy) PlaceAtStart(blue_6);
 			else if (!blue_7.activeInHierarchy) PlaceAtStart(blue_7);
-			else n_3();
+			else PlaceOnCell_3();
 		}
 		else if (ColorR == 2) {
 			if (!green_1.activeInHierarchy) PlaceAtStart(green_1);
@@ -28,7 +28,7 @@ public partial class Creat : MonoBehaviour {
 			else if (!green_5.activeInHierarchy) PlaceAtStart(green_5);
 			else if (!green_6.activeInHierarchy) PlaceAtStart(green_6);
 			else if (!green_7.activeInHierarchy) PlaceAtStart(green_7);
-			else n_3();
+			else PlaceOnCell_3();
 		}
 		else if (ColorR == 3) {
 			if (!red_1.activeInHierarchy) PlaceAtStart(red_1);
@@ -38,7 +38,7 @@ public partial class Creat : MonoBehaviour {
 			else if (!red_5.activeInHierarchy) PlaceAtStart(red_5);
 			else if (!red_6.activeInHierarchy) PlaceAtStart(red_6);
 			else if (!red_7.activeInHierarchy) PlaceAtStart(red_7);
-			else n_3();
+			else PlaceOnCell_3();
 		}
 		else if (ColorR == 4) {
 			if (!yelow_1.activeInHierarchy) PlaceAtStart(yelow_1);
@@ -48,7 +48,7 @@ public partial class Creat : MonoBehaviour {
 			else if (!yelow_5.activeInHierarchy) PlaceAtStart(yelow_5);
 			else if (!yelow_6.activeInHierarchy) PlaceAtStart(yelow_6);
 			else if (!yelow_7.activeInHierarchy) PlaceAtStart(yelow_7);
-			else n_3();
+			else PlaceOnCell_3();
 		}
 		else if (ColorR == 5) {
 			if (!pink_1.activeInHierarchy) PlaceAtStart(pink_1);
@@ -58,7 +58,7 @@ public partial class Creat : MonoBehaviour {
 			else if (!pink_5.activeInHierarchy) PlaceAtStart(pink_5);
 			else if (!pink_6.activeInHierarchy) PlaceAtStart(pink_6);
 			else if (!pink_7.activeInHierarchy) PlaceAtStart(pink_7);
-			else n_3();
+			else PlaceOnCell_3();
 		}
 	}
 

@@ -6,7 +6,7 @@ public partial class Creat : MonoBehaviour
 	/// Spawns one piece from one of five colour pools of seven. Pieces count as free only while
 	/// inactive in the hierarchy, so deactivating a piece is what returns it to its pool.
 	/// </summary>
-	public void SpawnPiece ()
+	public void PlaceOnCell_4 ()
 	{
 		// The integer overload of Random.Range excludes its upper bound, so ColorR is 1 to 5, one
 		// value per colour block below. A sixth colour needs the bound raised to 7.
@@ -117,7 +117,7 @@ public partial class Creat : MonoBehaviour
 		{
 			// Every blue piece is active, so the colour is drawn again by recursion. Nothing stops
 			// the recursion if every pool is in use.
-			SpawnPiece ();
+			PlaceOnCell_4 ();
 		}
 		// Same pattern for green on ColorR 2. The else chain belongs to the green_1 test.
 		else if ( ColorR  == 2 )if (! green_1 . activeInHierarchy )
@@ -216,7 +216,7 @@ public partial class Creat : MonoBehaviour
 		else
 		{
 			// Every green piece is active, so the draw is repeated.
-			SpawnPiece ();
+			PlaceOnCell_4 ();
 		}
 		// Same pattern for red on ColorR 3.
 		else if ( ColorR  == 3 )if (! red_1 . activeInHierarchy )
@@ -313,7 +313,7 @@ public partial class Creat : MonoBehaviour
 		else
 		{
 			// Every red piece is active, so the draw is repeated.
-			SpawnPiece ();
+			PlaceOnCell_4 ();
 		}
 		// Same pattern for the yelow pool on ColorR 4.
 		else if ( ColorR  == 4 )if (! yelow_1 . activeInHierarchy )
@@ -410,7 +410,7 @@ public partial class Creat : MonoBehaviour
 		else
 		{
 			// Every yelow piece is active, so the draw is repeated.
-			SpawnPiece ();
+			PlaceOnCell_4 ();
 		}
 		// Same pattern for pink on ColorR 5, the highest value Random.Range can return here.
 		else if ( ColorR  == 5 )if (! pink_1 . activeInHierarchy )
@@ -507,7 +507,7 @@ public partial class Creat : MonoBehaviour
 		else
 		{
 			// Every pink piece is active, so the draw is repeated.
-			SpawnPiece ();
+			PlaceOnCell_4 ();
 		}
 	}
 }

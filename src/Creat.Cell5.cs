@@ -9,7 +9,7 @@ public partial class Creat : MonoBehaviour {
 	/// draw may land on the same color. Each redraw adds a stack frame and returns only once some
 	/// color has an idle piece.
 	/// </summary>
-	public virtual void n_5 () {
+	public virtual void PlaceOnCell_5 () {
 		// The integer overload of Random.Range excludes its upper bound, so this yields 1 to 5,
 		// one value per color branch below. Raising the bound to 7 would make a value of 6 fall
 		// through every branch and spawn nothing.
@@ -111,7 +111,7 @@ public partial class Creat : MonoBehaviour {
 				blue_7Pos.y = y7;
 				blue_7.transform.position = blue_7Pos;
 			} else
-				n_5 ();
+				PlaceOnCell_5 ();
 		}
 		else if (ColorR == 2) {
 			// Green pool. It follows the same rules as blue: the lowest idle slot wins, and if all
@@ -194,7 +194,7 @@ public partial class Creat : MonoBehaviour {
 				green_7Pos.y = y7;
 				green_7.transform.position = green_7Pos;
 			} else
-				n_5 ();
+				PlaceOnCell_5 ();
 		}
 		else if (ColorR == 3) {
 			// Red pool, same rules as blue.
@@ -276,7 +276,7 @@ public partial class Creat : MonoBehaviour {
 				red_7Pos.y = y7;
 				red_7.transform.position = red_7Pos;
 			} else
-				n_5 ();
+				PlaceOnCell_5 ();
 		}
 		else if (ColorR == 4) {
 			// The field names are spelled yelow as they stand. This pool follows the same rules as
@@ -359,7 +359,7 @@ public partial class Creat : MonoBehaviour {
 				yelow_7Pos.y = y7;
 				yelow_7.transform.position = yelow_7Pos;
 			} else
-				n_5 ();
+				PlaceOnCell_5 ();
 		}
 		else if (ColorR == 5) {
 			// Pink pool, same rules as blue. This is the last value Random.Range can produce here.
@@ -441,7 +441,7 @@ public partial class Creat : MonoBehaviour {
 				pink_7Pos.y = y7;
 				pink_7.transform.position = pink_7Pos;
 			} else
-				n_5 ();
+				PlaceOnCell_5 ();
 		}
 	}
 }

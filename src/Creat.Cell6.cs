@@ -8,7 +8,7 @@ public partial class Creat : MonoBehaviour {
 	/// itself to draw again. The recursion has no bound, so callers must make sure at least one of
 	/// the 35 fish is inactive, or the call never returns.
 	/// </summary>
-	public void n_6() {
+	public void PlaceOnCell_6() {
 		// The int overload of Random.Range excludes its upper bound, so ColorR is 1 to 5, one
 		// value per colour block below. Widening the range to 6 or more would make some draws
 		// match no block and spawn nothing.
@@ -139,7 +139,7 @@ public partial class Creat : MonoBehaviour {
 				pos1.y = y1;
 				blue_7.transform.position = pos1;
 			}
-			else { n_6(); return; }
+			else { PlaceOnCell_6(); return; }
 		}
 		
 		
@@ -259,7 +259,7 @@ public partial class Creat : MonoBehaviour {
 				pos1.y = y1;
 				green_7.transform.position = pos1;
 			}
-			else { n_6(); return; }
+			else { PlaceOnCell_6(); return; }
 		}
 		
 		
@@ -379,7 +379,7 @@ public partial class Creat : MonoBehaviour {
 				pos1.y = y1;
 				red_7.transform.position = pos1;
 			}
-			else { n_6(); return; }
+			else { PlaceOnCell_6(); return; }
 		}
 		
 		
@@ -498,7 +498,7 @@ public partial class Creat : MonoBehaviour {
 				pos1.y = y1;
 				yelow_7.transform.position = pos1;
 			}
-			else { n_6(); return; }
+			else { PlaceOnCell_6(); return; }
 		}
 		
 		
@@ -617,7 +617,7 @@ public partial class Creat : MonoBehaviour {
 				pos1.y = y1;
 				pink_7.transform.position = pos1;
 			}
-			else n_6();
+			else PlaceOnCell_6();
 		}
 	}
 }

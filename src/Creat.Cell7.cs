@@ -9,7 +9,7 @@ public partial class Creat : MonoBehaviour
     /// keeping its current z. When a colour has all seven pieces active, the method calls itself to
     /// pick again, so the number of retries is not bounded.
     /// </summary>
-    public virtual void n_7()
+    public virtual void PlaceOnCell_7()
     {
         // The int overload of UnityEngine.Random.Range excludes its upper bound, so this gives 1
         // to 5, one value per colour block below. Raising the upper bound to 7 would allow a value
@@ -116,7 +116,7 @@ public partial class Creat : MonoBehaviour
                 // Blue has no inactive slot, so the method draws a new colour and retries. It
                 // returns only once a nested call activates a piece. If all 35 pieces are already
                 // active, it keeps calling itself.
-                n_7();
+                PlaceOnCell_7();
             }
         }
         else if (ColorR == 2)
@@ -204,7 +204,7 @@ public partial class Creat : MonoBehaviour
             {
                 // Green has no inactive slot, so the method draws a new colour and retries, just
                 // as blue does.
-                n_7();
+                PlaceOnCell_7();
             }
         }
         else if (ColorR == 3)
@@ -290,7 +290,7 @@ public partial class Creat : MonoBehaviour
             else
             {
                 // Red has no inactive slot, so the method draws a new colour and retries.
-                n_7();
+                PlaceOnCell_7();
             }
         }
         else if (ColorR == 4)
@@ -377,7 +377,7 @@ public partial class Creat : MonoBehaviour
             else
             {
                 // Colour 4 has no inactive slot, so the method draws a new colour and retries.
-                n_7();
+                PlaceOnCell_7();
             }
         }
         else if (ColorR == 5)
@@ -463,7 +463,7 @@ public partial class Creat : MonoBehaviour
             else
             {
                 // Pink has no inactive slot, so the method draws a new colour and retries.
-                n_7();
+                PlaceOnCell_7();
             }
         }
     }

@@ -10,7 +10,7 @@ public partial class Creat : MonoBehaviour
     /// play at the spawn point. If every piece of the chosen colour is active, it calls itself
     /// again to draw a new colour. Exactly one piece is activated per successful pass.
     /// </summary>
-    public virtual void n_8()
+    public virtual void PlaceOnCell_8()
     {
         // Unity's integer Random.Range excludes the upper bound, so ColorR is 1 to 5, one value
         // per colour block below. Raising the number of colours means raising the 6 as well.
@@ -134,7 +134,7 @@ public partial class Creat : MonoBehaviour
             else
             {
                 // Every blue piece is busy, so draw again.
-                n_8();
+                PlaceOnCell_8();
             }
         }
         else if (this.ColorR == 2)
@@ -252,7 +252,7 @@ public partial class Creat : MonoBehaviour
                 else
                 {
                     // Every green piece is busy, so draw again with a fresh colour.
-                    n_8();
+                    PlaceOnCell_8();
                 }
             }
         else if (this.ColorR == 3)
@@ -366,7 +366,7 @@ public partial class Creat : MonoBehaviour
             else
             {
                 // Every red piece is busy, so draw again with a fresh colour.
-                n_8();
+                PlaceOnCell_8();
             }
         }
         else if (this.ColorR == 4)
@@ -481,7 +481,7 @@ public partial class Creat : MonoBehaviour
                 else
                 {
                     // Every yellow piece is busy, so draw again with a fresh colour.
-                    n_8();
+                    PlaceOnCell_8();
                 }
             }
         else if (this.ColorR == 5)
@@ -595,7 +595,7 @@ public partial class Creat : MonoBehaviour
                 else
                 {
                     // Every pink piece is busy, so draw again with a fresh colour.
-                    n_8();
+                    PlaceOnCell_8();
                 }
             }
     }

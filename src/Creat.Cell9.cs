@@ -6,7 +6,7 @@ public partial class Creat : MonoBehaviour
 	/// Places one plate for cell 9 when FixedUpdate handles its flag. It rolls one colour, and only
 	/// the colour block that matches the roll runs.
 	/// </summary>
-	public virtual void n_9 () 
+	public virtual void PlaceOnCell_9 () 
 	{ 
 		// The integer overload of Random.Range excludes the maximum, so this yields 1 to 5, one
 		// value per colour block.
@@ -129,7 +129,7 @@ public partial class Creat : MonoBehaviour
 					blue_7.transform.position = temp1;
 			}
 
-else {n_9();}
+else {PlaceOnCell_9();}
 
 
 			// As with blue, the else chain binds to the piece tests. The recursion below runs only
@@ -240,7 +240,7 @@ else {n_9();}
 					green_7.transform.position = temp1;
 			}
 
-else {n_9();}
+else {PlaceOnCell_9();}
 			
 			
 			// The trailing else runs only on a roll of 3 with all seven red pieces active.
@@ -350,7 +350,7 @@ else {n_9();}
 					red_7.transform.position = temp1;
 			}
 
-else {n_9();}
+else {PlaceOnCell_9();}
 			
 			
 			// The trailing else runs only on a roll of 4 with all seven yelow pieces active.
@@ -460,7 +460,7 @@ else {n_9();}
 					yelow_7.transform.position = temp1;
 			}
 
-else {n_9();}
+else {PlaceOnCell_9();}
 
 			
 			// The trailing else runs only on a roll of 5 with all seven pink pieces active.
@@ -570,7 +570,7 @@ else {n_9();}
 					pink_7.transform.position = temp1;
 			}
 
-else {n_9();}
+else {PlaceOnCell_9();}
 
 	}
 

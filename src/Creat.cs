@@ -6,8 +6,8 @@ using UnityEngine;
 public partial class Creat : MonoBehaviour
 {
     /// <summary>
-    /// The colour roll for the current n_1 call. It holds 1 to 5 after each roll, and each value
-    /// selects one colour group of seven plates.
+    /// The colour roll for the current PlaceOnCell_ call. It holds 1 to 5 after each roll, and each
+    /// value selects one colour group of seven plates.
     /// </summary>
     private int ColorR;
     public GameObject blue_1;
@@ -90,8 +90,9 @@ public partial class Creat : MonoBehaviour
     private int maxInfo_15;
     private int maxInfo_16;
     /// <summary>
-    /// Pending placement flags, one per cell. 1 means FixedUpdate should call that cell's n_ method
-    /// on its next step. FixedUpdate resets each flag to 0 once it has handled it.
+    /// Pending placement flags, one per cell. 1 means FixedUpdate should call that cell's
+    /// PlaceOnCell_ method on its next step. FixedUpdate resets each flag to 0 once it has handled
+    /// it.
     /// </summary>
     private int FilterC_1;
     private int FilterC_2;
@@ -266,106 +267,106 @@ public partial class Creat : MonoBehaviour
     }
 
     /// <summary>
-    /// Turns pending flags into placements on the physics step. Each flag is cleared before its n_
-    /// method is called, so one flag causes exactly one call, even if that call sets flags again.
-    /// The cells are handled in fixed order from 1 to 16.
+    /// Turns pending flags into placements on the physics step. Each flag is cleared before its
+    /// PlaceOnCell_ method is called, so one flag causes exactly one call, even if that call sets
+    /// flags again. The cells are handled in fixed order from 1 to 16.
     /// </summary>
     public virtual void FixedUpdate()
     {
         if (FilterC_1 == 1)
         {
             FilterC_1 = 0;
-            n_1();
+            PlaceOnCell_1();
         }
 
         if (FilterC_2 == 1)
         {
             FilterC_2 = 0;
-            n_2();
+            PlaceOnCell_2();
         }
 
         if (FilterC_3 == 1)
         {
             FilterC_3 = 0;
-            n_3();
+            PlaceOnCell_3();
         }
 
         if (FilterC_4 == 1)
         {
             FilterC_4 = 0;
-            SpawnPiece();
+            PlaceOnCell_4();
         }
 
         if (FilterC_5 == 1)
         {
             FilterC_5 = 0;
-            n_5();
+            PlaceOnCell_5();
         }
 
         if (FilterC_6 == 1)
         {
             FilterC_6 = 0;
-            n_6();
+            PlaceOnCell_6();
         }
 
         if (FilterC_7 == 1)
         {
             FilterC_7 = 0;
-            n_7();
+            PlaceOnCell_7();
         }
 
         if (FilterC_8 == 1)
         {
             FilterC_8 = 0;
-            n_8();
+            PlaceOnCell_8();
         }
 
         if (FilterC_9 == 1)
         {
             FilterC_9 = 0;
-            n_9();
+            PlaceOnCell_9();
         }
 
         if (FilterC_10 == 1)
         {
             FilterC_10 = 0;
-            n_10();
+            PlaceOnCell_10();
         }
 
         if (FilterC_11 == 1)
         {
             FilterC_11 = 0;
-            n_11();
+            PlaceOnCell_11();
         }
 
         if (FilterC_12 == 1)
         {
             FilterC_12 = 0;
-            n_12();
+            PlaceOnCell_12();
         }
 
         if (FilterC_13 == 1)
         {
             FilterC_13 = 0;
-            n_13();
+            PlaceOnCell_13();
         }
 
         if (FilterC_14 == 1)
         {
             FilterC_14 = 0;
-            n_14();
+            PlaceOnCell_14();
         }
 
         if (FilterC_15 == 1)
         {
             FilterC_15 = 0;
-            n_15();
+            PlaceOnCell_15();
         }
 
         if (FilterC_16 == 1)
         {
             FilterC_16 = 0;
-            n_16();
+            PlaceOnCell_16();
         }
     }
 
@@ -375,7 +376,7 @@ public partial class Creat : MonoBehaviour
     /// z keeps its current value. When all seven plates of the rolled colour are already active,
     /// the method calls itself to roll a new colour.
     /// </summary>
-    public virtual void n_1()
+    public virtual void PlaceOnCell_1()
     {
         // The upper bound is exclusive, so this gives 1 to 5: 1 is blue, 2 green, 3 red, 4 yellow
         // and 5 pink.
@@ -515,7 +516,7 @@ public partial class Creat : MonoBehaviour
             {
                 // Every blue plate is already active, so this rerolls the colour. The return stops
                 // this call from checking the colour tests below after the retry.
-                n_1();
+                PlaceOnCell_1();
                 return;
             }
         if (ColorR == 2)
@@ -642,7 +643,7 @@ public partial class Creat : MonoBehaviour
             {
                 // Every green plate is already active, so this rerolls the colour. The return
                 // keeps this frame from going on to the red, yellow and pink tests.
-                n_1();
+                PlaceOnCell_1();
                 return;
             }
         if (ColorR == 3)
@@ -769,7 +770,7 @@ public partial class Creat : MonoBehaviour
             {
                 // Every red plate is already active, so this rerolls the colour. The return stops
                 // the yellow and pink tests from running after the retry.
-                n_1();
+                PlaceOnCell_1();
                 return;
             }
         if (ColorR == 4)
@@ -896,7 +897,7 @@ public partial class Creat : MonoBehaviour
             {
                 // Every yellow plate is already active, so this rerolls the colour. The return
                 // stops the pink test from running after the retry.
-                n_1();
+                PlaceOnCell_1();
                 return;
             }
         if (ColorR == 5)
@@ -1020,6 +1021,6 @@ public partial class Creat : MonoBehaviour
                 pink_7.transform.position = assignedPositionY = positionY;
             }
             else
-                n_1();
+                PlaceOnCell_1();
     }
 }

@@ -67,7 +67,7 @@ public class RuleTests : GameTest
             foreach (var plate in Plates().Where(p => !p.name.StartsWith(full)))
                 plate.SetActive(false);
             UnityEngine.Random.InitState(seed);
-            typeof(Creat).GetMethod(cell == 4 ? "SpawnPiece" : "n_" + cell).Invoke(creat, null);
+            typeof(Creat).GetMethod("PlaceOnCell_" + cell).Invoke(creat, null);
             var placed = Plates().Where(p => !p.name.StartsWith(full)).ToArray();
             Assert.True(placed.Length == 1, $"cell {cell}: {placed.Length} plates");
             AssertOn(placed[0].name, cell);
