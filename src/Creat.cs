@@ -397,18 +397,14 @@ public partial class Creat : MonoBehaviour
                 // whole. Setting transform.position.x directly would only change a copy and would
                 // not compile.
                 Vector3 positionX = blue_1.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                blue_1.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                blue_1.transform.position = positionX;
                 float newY = 2.25F;
                 // The position is read again after the x write, so the x just set is kept while y
                 // changes.
                 Vector3 positionY = blue_1.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                blue_1.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                blue_1.transform.position = positionY;
             }
             else if (!(blue_2.activeInHierarchy))
             {
@@ -416,16 +412,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = blue_2.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                blue_2.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                blue_2.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = blue_2.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                blue_2.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                blue_2.transform.position = positionY;
             }
             else if (!(blue_3.activeInHierarchy))
             {
@@ -433,16 +425,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = blue_3.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                blue_3.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                blue_3.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = blue_3.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                blue_3.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                blue_3.transform.position = positionY;
             }
             else if (!(blue_4.activeInHierarchy))
             {
@@ -450,16 +438,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = blue_4.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                blue_4.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                blue_4.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = blue_4.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                blue_4.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                blue_4.transform.position = positionY;
             }
             else if (!(blue_5.activeInHierarchy))
             {
@@ -467,16 +451,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = blue_5.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                blue_5.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                blue_5.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = blue_5.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                blue_5.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                blue_5.transform.position = positionY;
             }
             else if (!(blue_6.activeInHierarchy))
             {
@@ -484,16 +464,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = blue_6.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                blue_6.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                blue_6.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = blue_6.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                blue_6.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                blue_6.transform.position = positionY;
             }
             else if (!(blue_7.activeInHierarchy))
             {
@@ -501,16 +477,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = blue_7.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                blue_7.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                blue_7.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = blue_7.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                blue_7.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                blue_7.transform.position = positionY;
             }
             else
             {
@@ -526,16 +498,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = green_1.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                green_1.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                green_1.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = green_1.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                green_1.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                green_1.transform.position = positionY;
             }
             else if (!(green_2.activeInHierarchy))
             {
@@ -543,16 +511,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = green_2.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                green_2.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                green_2.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = green_2.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                green_2.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                green_2.transform.position = positionY;
             }
             else if (!(green_3.activeInHierarchy))
             {
@@ -560,16 +524,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = green_3.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                green_3.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                green_3.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = green_3.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                green_3.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                green_3.transform.position = positionY;
             }
             else if (!(green_4.activeInHierarchy))
             {
@@ -577,16 +537,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = green_4.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                green_4.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                green_4.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = green_4.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                green_4.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                green_4.transform.position = positionY;
             }
             else if (!(green_5.activeInHierarchy))
             {
@@ -594,16 +550,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = green_5.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                green_5.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                green_5.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = green_5.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                green_5.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                green_5.transform.position = positionY;
             }
             else if (!(green_6.activeInHierarchy))
             {
@@ -611,16 +563,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = green_6.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                green_6.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                green_6.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = green_6.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                green_6.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                green_6.transform.position = positionY;
             }
             else if (!(green_7.activeInHierarchy))
             {
@@ -628,16 +576,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = green_7.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                green_7.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                green_7.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = green_7.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                green_7.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                green_7.transform.position = positionY;
             }
             else
             {
@@ -653,16 +597,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = red_1.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                red_1.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                red_1.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = red_1.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                red_1.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                red_1.transform.position = positionY;
             }
             else if (!(red_2.activeInHierarchy))
             {
@@ -670,16 +610,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = red_2.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                red_2.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                red_2.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = red_2.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                red_2.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                red_2.transform.position = positionY;
             }
             else if (!(red_3.activeInHierarchy))
             {
@@ -687,16 +623,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = red_3.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                red_3.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                red_3.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = red_3.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                red_3.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                red_3.transform.position = positionY;
             }
             else if (!(red_4.activeInHierarchy))
             {
@@ -704,16 +636,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = red_4.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                red_4.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                red_4.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = red_4.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                red_4.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                red_4.transform.position = positionY;
             }
             else if (!(red_5.activeInHierarchy))
             {
@@ -721,16 +649,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = red_5.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                red_5.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                red_5.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = red_5.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                red_5.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                red_5.transform.position = positionY;
             }
             else if (!(red_6.activeInHierarchy))
             {
@@ -738,16 +662,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = red_6.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                red_6.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                red_6.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = red_6.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                red_6.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                red_6.transform.position = positionY;
             }
             else if (!(red_7.activeInHierarchy))
             {
@@ -755,16 +675,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = red_7.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                red_7.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                red_7.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = red_7.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                red_7.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                red_7.transform.position = positionY;
             }
             else
             {
@@ -780,16 +696,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = yelow_1.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                yelow_1.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                yelow_1.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = yelow_1.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                yelow_1.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                yelow_1.transform.position = positionY;
             }
             else if (!(yelow_2.activeInHierarchy))
             {
@@ -797,16 +709,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = yelow_2.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                yelow_2.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                yelow_2.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = yelow_2.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                yelow_2.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                yelow_2.transform.position = positionY;
             }
             else if (!(yelow_3.activeInHierarchy))
             {
@@ -814,16 +722,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = yelow_3.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                yelow_3.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                yelow_3.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = yelow_3.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                yelow_3.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                yelow_3.transform.position = positionY;
             }
             else if (!(yelow_4.activeInHierarchy))
             {
@@ -831,16 +735,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = yelow_4.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                yelow_4.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                yelow_4.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = yelow_4.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                yelow_4.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                yelow_4.transform.position = positionY;
             }
             else if (!(yelow_5.activeInHierarchy))
             {
@@ -848,16 +748,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = yelow_5.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                yelow_5.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                yelow_5.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = yelow_5.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                yelow_5.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                yelow_5.transform.position = positionY;
             }
             else if (!(yelow_6.activeInHierarchy))
             {
@@ -865,16 +761,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = yelow_6.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                yelow_6.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                yelow_6.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = yelow_6.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                yelow_6.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                yelow_6.transform.position = positionY;
             }
             else if (!(yelow_7.activeInHierarchy))
             {
@@ -882,16 +774,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = yelow_7.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                yelow_7.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                yelow_7.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = yelow_7.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                yelow_7.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                yelow_7.transform.position = positionY;
             }
             else
             {
@@ -907,16 +795,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = pink_1.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                pink_1.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                pink_1.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = pink_1.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                pink_1.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                pink_1.transform.position = positionY;
             }
             else if (!(pink_2.activeInHierarchy))
             {
@@ -924,16 +808,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = pink_2.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                pink_2.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                pink_2.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = pink_2.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                pink_2.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                pink_2.transform.position = positionY;
             }
             else if (!(pink_3.activeInHierarchy))
             {
@@ -941,16 +821,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = pink_3.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                pink_3.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                pink_3.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = pink_3.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                pink_3.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                pink_3.transform.position = positionY;
             }
             else if (!(pink_4.activeInHierarchy))
             {
@@ -958,16 +834,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = pink_4.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                pink_4.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                pink_4.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = pink_4.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                pink_4.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                pink_4.transform.position = positionY;
             }
             else if (!(pink_5.activeInHierarchy))
             {
@@ -975,16 +847,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = pink_5.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                pink_5.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                pink_5.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = pink_5.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                pink_5.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                pink_5.transform.position = positionY;
             }
             else if (!(pink_6.activeInHierarchy))
             {
@@ -992,16 +860,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = pink_6.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                pink_6.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                pink_6.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = pink_6.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                pink_6.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                pink_6.transform.position = positionY;
             }
             else if (!(pink_7.activeInHierarchy))
             {
@@ -1009,16 +873,12 @@ public partial class Creat : MonoBehaviour
                 GetNaw();
                 float newX = -2.25F;
                 Vector3 positionX = pink_7.transform.position;
-                float assignedX;
-                positionX.x = assignedX = newX;
-                Vector3 assignedPositionX;
-                pink_7.transform.position = assignedPositionX = positionX;
+                positionX.x = newX;
+                pink_7.transform.position = positionX;
                 float newY = 2.25F;
                 Vector3 positionY = pink_7.transform.position;
-                float assignedY;
-                positionY.y = assignedY = newY;
-                Vector3 assignedPositionY;
-                pink_7.transform.position = assignedPositionY = positionY;
+                positionY.y = newY;
+                pink_7.transform.position = positionY;
             }
             else
                 PlaceOnCell_1();

@@ -1101,40 +1101,32 @@ public class TapPlate : MonoBehaviour
         {
             float rightX = transform.position.x + 0.1f;
             Vector3 rightPos = transform.position;
-            float assignedRightX;
-            rightPos.x = assignedRightX = (rightX);
-            Vector3 assignedRightPos;
-            transform.position = assignedRightPos = (rightPos);
+            rightPos.x = rightX;
+            transform.position = rightPos;
             this.Rezerv = Rezerv - 0.1f;
         }
         if (this.DviX == -1 && !(this.Rezerv <= 0))
         {
             float leftX = transform.position.x - 0.1f;
             Vector3 leftPos = transform.position;
-            float assignedLeftX;
-            leftPos.x = assignedLeftX = (leftX);
-            Vector3 assignedLeftPos;
-            transform.position = assignedLeftPos = (leftPos);
+            leftPos.x = leftX;
+            transform.position = leftPos;
             this.Rezerv = Rezerv - 0.1f;
         }
         if (this.DviY == 1 && !(this.Rezerv <= 0))
         {
             float upY = transform.position.y + 0.1f;
             Vector3 upPos = transform.position;
-            float assignedUpY;
-            upPos.y = assignedUpY = (upY);
-            Vector3 assignedUpPos;
-            transform.position = assignedUpPos = (upPos);
+            upPos.y = upY;
+            transform.position = upPos;
             this.Rezerv = Rezerv - 0.1f;
         }
         if (this.DviY == -1 && !(this.Rezerv <= 0))
         {
             float downY = transform.position.y - 0.1f;
             Vector3 downPos = transform.position;
-            float assignedDownY;
-            downPos.y = assignedDownY = (downY);
-            Vector3 assignedDownPos;
-            transform.position = assignedDownPos = (downPos);
+            downPos.y = downY;
+            transform.position = downPos;
             this.Rezerv = Rezerv - 0.1f;
         }
     }
