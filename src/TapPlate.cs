@@ -42,8 +42,8 @@ public class TapPlate : MonoBehaviour
     {
         // SearchOneG must hold a SearchOne component, or the cast result is null and the call
         // throws.
-        SearchOne SB = (SearchOne) SearchOneG.GetComponent(typeof(SearchOne));
-        SB.ResetTrig();
+        SearchOne searchOne = (SearchOne) SearchOneG.GetComponent(typeof(SearchOne));
+        searchOne.ResetTrig();
     }
 
     /// <summary>
@@ -55,9 +55,9 @@ public class TapPlate : MonoBehaviour
         // At the usual 0.02 s fixed step, the 15 slide steps take about 0.3 s, so the slide is
         // over before the new tiles appear.
         yield return new WaitForSeconds(0.5f);
-        Creat minicreat = (Creat) GameCreat.GetComponent(typeof(Creat));
-        minicreat.CreatPlate();
-        minicreat.CreatPlate();
+        Creat creat = (Creat) GameCreat.GetComponent(typeof(Creat));
+        creat.CreatPlate();
+        creat.CreatPlate();
     }
 
     /// <summary>
@@ -73,45 +73,45 @@ public class TapPlate : MonoBehaviour
         this.Cont = 1;
         this.Ox = 0;
         this.Oy = 0;
-        TransformAll TA = (TransformAll) gameObject.GetComponent(typeof(TransformAll));
-        this.Ox = TA.OsX;
-        this.Oy = TA.OsY;
-        // Trigger_n and ALGORITM_n stand for board cell n, numbered 1 to 16 row by row from the
+        TransformAll transformAll = (TransformAll) gameObject.GetComponent(typeof(TransformAll));
+        this.Ox = transformAll.OsX;
+        this.Oy = transformAll.OsY;
+        // Trigger_n and cell_n stand for board cell n, numbered 1 to 16 row by row from the
         // top left. Every Trigger field must be set, because all sixteen are looked up even when
         // only one is read.
-        trigger ALGORITM_1 = (trigger) Trigger_1.GetComponent(typeof(trigger));
-        trigger ALGORITM_2 = (trigger) Trigger_2.GetComponent(typeof(trigger));
-        trigger ALGORITM_3 = (trigger) Trigger_3.GetComponent(typeof(trigger));
-        trigger ALGORITM_4 = (trigger) Trigger_4.GetComponent(typeof(trigger));
-        trigger ALGORITM_5 = (trigger) Trigger_5.GetComponent(typeof(trigger));
-        trigger ALGORITM_6 = (trigger) Trigger_6.GetComponent(typeof(trigger));
-        trigger ALGORITM_7 = (trigger) Trigger_7.GetComponent(typeof(trigger));
-        trigger ALGORITM_8 = (trigger) Trigger_8.GetComponent(typeof(trigger));
-        trigger ALGORITM_9 = (trigger) Trigger_9.GetComponent(typeof(trigger));
-        trigger ALGORITM_10 = (trigger) Trigger_10.GetComponent(typeof(trigger));
-        trigger ALGORITM_11 = (trigger) Trigger_11.GetComponent(typeof(trigger));
-        trigger ALGORITM_12 = (trigger) Trigger_12.GetComponent(typeof(trigger));
-        trigger ALGORITM_13 = (trigger) Trigger_13.GetComponent(typeof(trigger));
-        trigger ALGORITM_14 = (trigger) Trigger_14.GetComponent(typeof(trigger));
-        trigger ALGORITM_15 = (trigger) Trigger_15.GetComponent(typeof(trigger));
-        trigger ALGORITM_16 = (trigger) Trigger_16.GetComponent(typeof(trigger));
-        SearchOne SB = (SearchOne) SearchOneG.GetComponent(typeof(SearchOne));
+        trigger cell_1 = (trigger) Trigger_1.GetComponent(typeof(trigger));
+        trigger cell_2 = (trigger) Trigger_2.GetComponent(typeof(trigger));
+        trigger cell_3 = (trigger) Trigger_3.GetComponent(typeof(trigger));
+        trigger cell_4 = (trigger) Trigger_4.GetComponent(typeof(trigger));
+        trigger cell_5 = (trigger) Trigger_5.GetComponent(typeof(trigger));
+        trigger cell_6 = (trigger) Trigger_6.GetComponent(typeof(trigger));
+        trigger cell_7 = (trigger) Trigger_7.GetComponent(typeof(trigger));
+        trigger cell_8 = (trigger) Trigger_8.GetComponent(typeof(trigger));
+        trigger cell_9 = (trigger) Trigger_9.GetComponent(typeof(trigger));
+        trigger cell_10 = (trigger) Trigger_10.GetComponent(typeof(trigger));
+        trigger cell_11 = (trigger) Trigger_11.GetComponent(typeof(trigger));
+        trigger cell_12 = (trigger) Trigger_12.GetComponent(typeof(trigger));
+        trigger cell_13 = (trigger) Trigger_13.GetComponent(typeof(trigger));
+        trigger cell_14 = (trigger) Trigger_14.GetComponent(typeof(trigger));
+        trigger cell_15 = (trigger) Trigger_15.GetComponent(typeof(trigger));
+        trigger cell_16 = (trigger) Trigger_16.GetComponent(typeof(trigger));
+        SearchOne searchOne = (SearchOne) SearchOneG.GetComponent(typeof(SearchOne));
         // Each block below matches one cell by a 0.1-wide band around its centre on both axes: x
         // in (-2.3, -2.2), (-0.8, -0.7), (0.7, 0.8) or (2.2, 2.3), and y the same with row one at
         // the top. A tile between bands matches no cell and the swipe does nothing.
-        if (!((transform.position.x <= -2.3f)))
+        if (transform.position.x > -2.3f)
         {
-            if (!((transform.position.x >= -2.2f)))
+            if (transform.position.x < -2.2f)
             {
-                if (!((transform.position.y >= 2.3f)))
+                if (transform.position.y < 2.3f)
                 {
-                    if (!((transform.position.y <= 2.2f)))
+                    if (transform.position.y > 2.2f)
                     {
                         // Cell 1 is the top-left corner, so only right and down are checked. Its
                         // neighbours are cell 2 (x+1) and cell 5 (one row down).
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_2.info;
+                            info_t = cell_2.info;
                             // An info value of 0 means the neighbour is free. Any other value
                             // starts the pair check and leaves the tile where it is.
                             if (info_t == 0)
@@ -129,14 +129,14 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_1_2();
+                                searchOne.Go_1_2();
                             }
                         }
                         // Oy == -1 means down on the board: cell 1 to cell 5 is one row down, with
                         // y going from 2.25 to 0.75.
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_5.info;
+                            info_t = cell_5.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -147,28 +147,28 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_1_5();
+                                searchOne.Go_1_5();
                             }
                         }
                     }
                 }
             }
         }
-        // The x tests here are written in the opposite order from the first block, but the band is
-        // the same, -0.8 < x < -0.7. The same holds for the later blocks.
-        if (!((transform.position.x <= -0.8f)))
+        // The same band test as in the first block, here -0.8 < x < -0.7. The later blocks test
+        // their bands the same way.
+        if (transform.position.x > -0.8f)
         {
-            if (!((transform.position.x >= -0.7f)))
+            if (transform.position.x < -0.7f)
             {
-                if (!((transform.position.y >= 2.3f)))
+                if (transform.position.y < 2.3f)
                 {
-                    if (!((transform.position.y <= 2.2f)))
+                    if (transform.position.y > 2.2f)
                     {
                         // Middle cells of the top row check left, right and down but never up. The
                         // edge of the board stops the tile because no branch moves it that way.
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_3.info;
+                            info_t = cell_3.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -179,12 +179,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_2_3();
+                                searchOne.Go_2_3();
                             }
                         }
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_1.info;
+                            info_t = cell_1.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -195,12 +195,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_1_2();
+                                searchOne.Go_1_2();
                             }
                         }
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_6.info;
+                            info_t = cell_6.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -211,7 +211,7 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_2_6();
+                                searchOne.Go_2_6();
                             }
                         }
                     }
@@ -219,17 +219,17 @@ public class TapPlate : MonoBehaviour
             }
         }
         // Cell 3 band: 0.7 < x < 0.8 and 2.2 < y < 2.3.
-        if (!((transform.position.x >= 0.8f)))
+        if (transform.position.x < 0.8f)
         {
-            if (!((transform.position.x <= 0.7f)))
+            if (transform.position.x > 0.7f)
             {
-                if (!((transform.position.y >= 2.3f)))
+                if (transform.position.y < 2.3f)
                 {
-                    if (!((transform.position.y <= 2.2f)))
+                    if (transform.position.y > 2.2f)
                     {
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_4.info;
+                            info_t = cell_4.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -240,12 +240,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_3_4();
+                                searchOne.Go_3_4();
                             }
                         }
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_2.info;
+                            info_t = cell_2.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -256,12 +256,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_2_3();
+                                searchOne.Go_2_3();
                             }
                         }
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_7.info;
+                            info_t = cell_7.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -272,7 +272,7 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_3_7();
+                                searchOne.Go_3_7();
                             }
                         }
                     }
@@ -280,17 +280,17 @@ public class TapPlate : MonoBehaviour
             }
         }
         // Cell 4 is the top-right corner, so only left and down are checked.
-        if (!((transform.position.x <= 2.2f)))
+        if (transform.position.x > 2.2f)
         {
-            if (!((transform.position.x >= 2.3f)))
+            if (transform.position.x < 2.3f)
             {
-                if (!((transform.position.y >= 2.3f)))
+                if (transform.position.y < 2.3f)
                 {
-                    if (!((transform.position.y <= 2.2f)))
+                    if (transform.position.y > 2.2f)
                     {
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_3.info;
+                            info_t = cell_3.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -301,12 +301,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_3_4();
+                                searchOne.Go_3_4();
                             }
                         }
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_8.info;
+                            info_t = cell_8.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -317,7 +317,7 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_4_8();
+                                searchOne.Go_4_8();
                             }
                         }
                     }
@@ -326,17 +326,17 @@ public class TapPlate : MonoBehaviour
         }
         // Left-edge cells in the second and third rows check right, down and up. Left is never
         // checked.
-        if (!((transform.position.x <= -2.3f)))
+        if (transform.position.x > -2.3f)
         {
-            if (!((transform.position.x >= -2.2f)))
+            if (transform.position.x < -2.2f)
             {
-                if (!((transform.position.y >= 0.8f)))
+                if (transform.position.y < 0.8f)
                 {
-                    if (!((transform.position.y <= 0.7f)))
+                    if (transform.position.y > 0.7f)
                     {
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_6.info;
+                            info_t = cell_6.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -347,12 +347,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_5_6();
+                                searchOne.Go_5_6();
                             }
                         }
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_9.info;
+                            info_t = cell_9.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -363,13 +363,13 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_5_9();
+                                searchOne.Go_5_9();
                             }
                         }
                         // Oy == 1 means up: cell 5 goes back to cell 1.
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_1.info;
+                            info_t = cell_1.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -380,7 +380,7 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_1_5();
+                                searchOne.Go_1_5();
                             }
                         }
                     }
@@ -389,17 +389,17 @@ public class TapPlate : MonoBehaviour
         }
         // Inner cells such as 6, 7, 10 and 11 check all four directions. A single swipe sets only
         // one axis, so at most one branch runs.
-        if (!((transform.position.x >= -0.7f)))
+        if (transform.position.x < -0.7f)
         {
-            if (!((transform.position.x <= -0.8f)))
+            if (transform.position.x > -0.8f)
             {
-                if (!((transform.position.y >= 0.8f)))
+                if (transform.position.y < 0.8f)
                 {
-                    if (!((transform.position.y <= 0.7f)))
+                    if (transform.position.y > 0.7f)
                     {
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_7.info;
+                            info_t = cell_7.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -410,12 +410,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_6_7();
+                                searchOne.Go_6_7();
                             }
                         }
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_5.info;
+                            info_t = cell_5.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -426,12 +426,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_5_6();
+                                searchOne.Go_5_6();
                             }
                         }
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_10.info;
+                            info_t = cell_10.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -442,12 +442,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_6_10();
+                                searchOne.Go_6_10();
                             }
                         }
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_2.info;
+                            info_t = cell_2.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -458,24 +458,24 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_2_6();
+                                searchOne.Go_2_6();
                             }
                         }
                     }
                 }
             }
         }
-        if (!((transform.position.x <= 0.7f)))
+        if (transform.position.x > 0.7f)
         {
-            if (!((transform.position.x >= 0.8f)))
+            if (transform.position.x < 0.8f)
             {
-                if (!((transform.position.y >= 0.8f)))
+                if (transform.position.y < 0.8f)
                 {
-                    if (!((transform.position.y <= 0.7f)))
+                    if (transform.position.y > 0.7f)
                     {
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_8.info;
+                            info_t = cell_8.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -486,12 +486,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_7_8();
+                                searchOne.Go_7_8();
                             }
                         }
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_6.info;
+                            info_t = cell_6.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -502,12 +502,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_6_7();
+                                searchOne.Go_6_7();
                             }
                         }
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_11.info;
+                            info_t = cell_11.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -518,12 +518,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_7_11();
+                                searchOne.Go_7_11();
                             }
                         }
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_3.info;
+                            info_t = cell_3.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -534,7 +534,7 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_3_7();
+                                searchOne.Go_3_7();
                             }
                         }
                     }
@@ -542,17 +542,17 @@ public class TapPlate : MonoBehaviour
             }
         }
         // Right-edge cells 8 and 12 check left, down and up.
-        if (!((transform.position.x <= 2.2f)))
+        if (transform.position.x > 2.2f)
         {
-            if (!((transform.position.x >= 2.3f)))
+            if (transform.position.x < 2.3f)
             {
-                if (!((transform.position.y >= 0.8f)))
+                if (transform.position.y < 0.8f)
                 {
-                    if (!((transform.position.y <= 0.7f)))
+                    if (transform.position.y > 0.7f)
                     {
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_7.info;
+                            info_t = cell_7.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -563,12 +563,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_7_8();
+                                searchOne.Go_7_8();
                             }
                         }
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_12.info;
+                            info_t = cell_12.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -579,12 +579,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_8_12();
+                                searchOne.Go_8_12();
                             }
                         }
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_4.info;
+                            info_t = cell_4.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -595,7 +595,7 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_4_8();
+                                searchOne.Go_4_8();
                             }
                         }
                     }
@@ -603,17 +603,17 @@ public class TapPlate : MonoBehaviour
             }
         }
         // Third row: -0.8 < y < -0.7, which is cells 9 to 12.
-        if (!((transform.position.x >= -2.2f)))
+        if (transform.position.x < -2.2f)
         {
-            if (!((transform.position.x <= -2.3f)))
+            if (transform.position.x > -2.3f)
             {
-                if (!((transform.position.y <= -0.8f)))
+                if (transform.position.y > -0.8f)
                 {
-                    if (!((transform.position.y >= -0.7f)))
+                    if (transform.position.y < -0.7f)
                     {
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_10.info;
+                            info_t = cell_10.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -624,12 +624,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_9_10();
+                                searchOne.Go_9_10();
                             }
                         }
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_13.info;
+                            info_t = cell_13.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -640,12 +640,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_9_13();
+                                searchOne.Go_9_13();
                             }
                         }
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_5.info;
+                            info_t = cell_5.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -656,24 +656,24 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_5_9();
+                                searchOne.Go_5_9();
                             }
                         }
                     }
                 }
             }
         }
-        if (!((transform.position.x >= -0.7f)))
+        if (transform.position.x < -0.7f)
         {
-            if (!((transform.position.x <= -0.8f)))
+            if (transform.position.x > -0.8f)
             {
-                if (!((transform.position.y <= -0.8f)))
+                if (transform.position.y > -0.8f)
                 {
-                    if (!((transform.position.y >= -0.7f)))
+                    if (transform.position.y < -0.7f)
                     {
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_11.info;
+                            info_t = cell_11.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -684,12 +684,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_10_11();
+                                searchOne.Go_10_11();
                             }
                         }
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_9.info;
+                            info_t = cell_9.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -700,12 +700,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_9_10();
+                                searchOne.Go_9_10();
                             }
                         }
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_14.info;
+                            info_t = cell_14.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -716,12 +716,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_10_14();
+                                searchOne.Go_10_14();
                             }
                         }
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_6.info;
+                            info_t = cell_6.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -732,24 +732,24 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_6_10();
+                                searchOne.Go_6_10();
                             }
                         }
                     }
                 }
             }
         }
-        if (!((transform.position.x <= 0.7f)))
+        if (transform.position.x > 0.7f)
         {
-            if (!((transform.position.x >= 0.8f)))
+            if (transform.position.x < 0.8f)
             {
-                if (!((transform.position.y <= -0.8f)))
+                if (transform.position.y > -0.8f)
                 {
-                    if (!((transform.position.y >= -0.7f)))
+                    if (transform.position.y < -0.7f)
                     {
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_12.info;
+                            info_t = cell_12.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -760,12 +760,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_11_12();
+                                searchOne.Go_11_12();
                             }
                         }
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_10.info;
+                            info_t = cell_10.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -776,12 +776,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_10_11();
+                                searchOne.Go_10_11();
                             }
                         }
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_15.info;
+                            info_t = cell_15.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -792,12 +792,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_11_15();
+                                searchOne.Go_11_15();
                             }
                         }
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_7.info;
+                            info_t = cell_7.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -808,24 +808,24 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_7_11();
+                                searchOne.Go_7_11();
                             }
                         }
                     }
                 }
             }
         }
-        if (!((transform.position.x <= 2.2f)))
+        if (transform.position.x > 2.2f)
         {
-            if (!((transform.position.x >= 2.3f)))
+            if (transform.position.x < 2.3f)
             {
-                if (!((transform.position.y <= -0.8f)))
+                if (transform.position.y > -0.8f)
                 {
-                    if (!((transform.position.y >= -0.7f)))
+                    if (transform.position.y < -0.7f)
                     {
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_11.info;
+                            info_t = cell_11.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -836,12 +836,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_11_12();
+                                searchOne.Go_11_12();
                             }
                         }
                         if (this.Oy == -1)
                         {
-                            info_t = ALGORITM_16.info;
+                            info_t = cell_16.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -852,12 +852,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_12_16();
+                                searchOne.Go_12_16();
                             }
                         }
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_8.info;
+                            info_t = cell_8.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -868,7 +868,7 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_8_12();
+                                searchOne.Go_8_12();
                             }
                         }
                     }
@@ -876,17 +876,17 @@ public class TapPlate : MonoBehaviour
             }
         }
         // Bottom row: -2.3 < y < -2.2, which is cells 13 to 16. Down is never checked here.
-        if (!((transform.position.x >= -2.2f)))
+        if (transform.position.x < -2.2f)
         {
-            if (!((transform.position.x <= -2.3f)))
+            if (transform.position.x > -2.3f)
             {
-                if (!((transform.position.y >= -2.2f)))
+                if (transform.position.y < -2.2f)
                 {
-                    if (!((transform.position.y <= -2.3f)))
+                    if (transform.position.y > -2.3f)
                     {
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_14.info;
+                            info_t = cell_14.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -897,12 +897,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_13_14();
+                                searchOne.Go_13_14();
                             }
                         }
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_9.info;
+                            info_t = cell_9.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -913,24 +913,24 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_9_13();
+                                searchOne.Go_9_13();
                             }
                         }
                     }
                 }
             }
         }
-        if (!((transform.position.x >= -0.7f)))
+        if (transform.position.x < -0.7f)
         {
-            if (!((transform.position.x <= -0.8f)))
+            if (transform.position.x > -0.8f)
             {
-                if (!((transform.position.y >= -2.2f)))
+                if (transform.position.y < -2.2f)
                 {
-                    if (!((transform.position.y <= -2.3f)))
+                    if (transform.position.y > -2.3f)
                     {
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_15.info;
+                            info_t = cell_15.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -941,12 +941,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_14_15();
+                                searchOne.Go_14_15();
                             }
                         }
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_13.info;
+                            info_t = cell_13.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -957,12 +957,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_13_14();
+                                searchOne.Go_13_14();
                             }
                         }
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_10.info;
+                            info_t = cell_10.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -973,24 +973,24 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_10_14();
+                                searchOne.Go_10_14();
                             }
                         }
                     }
                 }
             }
         }
-        if (!((transform.position.x <= 0.7f)))
+        if (transform.position.x > 0.7f)
         {
-            if (!((transform.position.x >= 0.8f)))
+            if (transform.position.x < 0.8f)
             {
-                if (!((transform.position.y >= -2.2f)))
+                if (transform.position.y < -2.2f)
                 {
-                    if (!((transform.position.y <= -2.3f)))
+                    if (transform.position.y > -2.3f)
                     {
                         if (this.Ox == 1)
                         {
-                            info_t = ALGORITM_16.info;
+                            info_t = cell_16.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -1001,12 +1001,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_15_16();
+                                searchOne.Go_15_16();
                             }
                         }
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_14.info;
+                            info_t = cell_14.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -1017,12 +1017,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_14_15();
+                                searchOne.Go_14_15();
                             }
                         }
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_11.info;
+                            info_t = cell_11.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -1033,7 +1033,7 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_11_15();
+                                searchOne.Go_11_15();
                             }
                         }
                     }
@@ -1041,17 +1041,17 @@ public class TapPlate : MonoBehaviour
             }
         }
         // Cell 16 is the bottom-right corner, so only left and up are checked.
-        if (!((transform.position.x <= 2.2f)))
+        if (transform.position.x > 2.2f)
         {
-            if (!((transform.position.x >= 2.3f)))
+            if (transform.position.x < 2.3f)
             {
-                if (!((transform.position.y >= -2.2f)))
+                if (transform.position.y < -2.2f)
                 {
-                    if (!((transform.position.y <= -2.3f)))
+                    if (transform.position.y > -2.3f)
                     {
                         if (this.Ox == -1)
                         {
-                            info_t = ALGORITM_15.info;
+                            info_t = cell_15.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -1062,12 +1062,12 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_15_16();
+                                searchOne.Go_15_16();
                             }
                         }
                         if (this.Oy == 1)
                         {
-                            info_t = ALGORITM_12.info;
+                            info_t = cell_12.info;
                             if (info_t == 0)
                             {
                                 this.Rezerv = 1.5f;
@@ -1078,7 +1078,7 @@ public class TapPlate : MonoBehaviour
                             }
                             else
                             {
-                                SB.Go_12_16();
+                                searchOne.Go_12_16();
                             }
                         }
                     }
@@ -1097,7 +1097,7 @@ public class TapPlate : MonoBehaviour
     {
         // DviX and DviY keep their last values after a slide. Only the Rezerv check ends the
         // motion, so Rezerv must be set together with a new direction.
-        if (this.DviX == 1 && !(this.Rezerv <= 0))
+        if (this.DviX == 1 && this.Rezerv > 0)
         {
             float rightX = transform.position.x + 0.1f;
             Vector3 rightPos = transform.position;
@@ -1105,7 +1105,7 @@ public class TapPlate : MonoBehaviour
             transform.position = rightPos;
             this.Rezerv = Rezerv - 0.1f;
         }
-        if (this.DviX == -1 && !(this.Rezerv <= 0))
+        if (this.DviX == -1 && this.Rezerv > 0)
         {
             float leftX = transform.position.x - 0.1f;
             Vector3 leftPos = transform.position;
@@ -1113,7 +1113,7 @@ public class TapPlate : MonoBehaviour
             transform.position = leftPos;
             this.Rezerv = Rezerv - 0.1f;
         }
-        if (this.DviY == 1 && !(this.Rezerv <= 0))
+        if (this.DviY == 1 && this.Rezerv > 0)
         {
             float upY = transform.position.y + 0.1f;
             Vector3 upPos = transform.position;
@@ -1121,7 +1121,7 @@ public class TapPlate : MonoBehaviour
             transform.position = upPos;
             this.Rezerv = Rezerv - 0.1f;
         }
-        if (this.DviY == -1 && !(this.Rezerv <= 0))
+        if (this.DviY == -1 && this.Rezerv > 0)
         {
             float downY = transform.position.y - 0.1f;
             Vector3 downPos = transform.position;
