@@ -15,15 +15,15 @@ public class TransformAll : MonoBehaviour
     public int OsY;
     private Vector2 TapStart;
     private Vector2 TapEnd;
-    private bool booll;
-    private float XFl;
-    private float YFl;
+    private bool SwipeEnabled;
+    private float DeltaX;
+    private float DeltaY;
 
     public TransformAll()
     {
-        // booll is true by default and nothing shown changes it. While it is true, every press is
-        // read as a swipe.
-        booll = true;
+        // SwipeEnabled is true by default and nothing shown changes it. While it is true, every
+        // press is read as a swipe.
+        SwipeEnabled = true;
     }
 
     /// <summary>
@@ -32,33 +32,33 @@ public class TransformAll : MonoBehaviour
     /// </summary>
     public virtual IEnumerator OnMouseDown()
     {
-        if (this.booll)
+        if (this.SwipeEnabled)
         {
-            this.TapStart = (Vector2) Input.mousePosition;
+            this.TapStart = Input.mousePosition;
             yield return new WaitForSeconds(0.28f);
-            this.TapEnd = (Vector2) Input.mousePosition;
-            this.SearhRay();
+            this.TapEnd = Input.mousePosition;
+            this.ReadSwipe();
         }
     }
 
-    public virtual void SearhRay()
+    public virtual void ReadSwipe()
     {
-        // XFl and YFl are start minus end, so a swipe to the right gives a negative XFl. That is
-        // why a negative XFl maps to OsX = 1.
-        this.XFl = this.TapStart.x - this.TapEnd.x;
-        this.YFl = this.TapStart.y - this.TapEnd.y;
+        // DeltaX and DeltaY are start minus end, so a swipe to the right gives a negative DeltaX.
+        // That is why a negative DeltaX maps to OsX = 1.
+        this.DeltaX = this.TapStart.x - this.TapEnd.x;
+        this.DeltaY = this.TapStart.y - this.TapEnd.y;
         // Each quadrant below also takes one half-axis (x > 0 with y >= 0, x >= 0 with y < 0,
         // x <= 0 with y > 0, x < 0 with y <= 0), so a swipe straight along an axis is read too. Only
         // a tap that does not move matches none, and it sets no direction.
         this.OsX = 0;
         this.OsY = 0;
-        if (!((this.XFl <= 0)))
+        if (this.DeltaX > 0)
         {
-            if (!((this.YFl < 0)))
+            if (this.DeltaY >= 0)
             {
-                // The larger distance decides the axis. For example, XFl = 30 and YFl = 10 gives
-                // left. When the two are equal, the vertical direction wins.
-                if (!((this.XFl <= this.YFl)))
+                // The larger distance decides the axis. For example, DeltaX = 30 and DeltaY = 10
+                // gives left. When the two are equal, the vertical direction wins.
+                if (this.DeltaX > this.DeltaY)
                 {
                     this.OsX = -1;
                     this.OsY = 0;
@@ -70,11 +70,11 @@ public class TransformAll : MonoBehaviour
                 }
             }
         }
-        if (!((this.XFl < 0)))
+        if (this.DeltaX >= 0)
         {
-            if (!((this.YFl >= 0)))
+            if (this.DeltaY < 0)
             {
-                if (!((this.XFl <= -this.YFl)))
+                if (this.DeltaX > -this.DeltaY)
                 {
                     this.OsX = -1;
                     this.OsY = 0;
@@ -86,11 +86,11 @@ public class TransformAll : MonoBehaviour
                 }
             }
         }
-        if (!((this.XFl > 0)))
+        if (this.DeltaX <= 0)
         {
-            if (!((this.YFl <= 0)))
+            if (this.DeltaY > 0)
             {
-                if (!((-this.XFl <= this.YFl)))
+                if (-this.DeltaX > this.DeltaY)
                 {
                     this.OsX = 1;
                     this.OsY = 0;
@@ -102,11 +102,11 @@ public class TransformAll : MonoBehaviour
                 }
             }
         }
-        if (!((this.XFl >= 0)))
+        if (this.DeltaX < 0)
         {
-            if (!((this.YFl > 0)))
+            if (this.DeltaY <= 0)
             {
-                if (!((-this.XFl <= -this.YFl)))
+                if (-this.DeltaX > -this.DeltaY)
                 {
                     this.OsX = 1;
                     this.OsY = 0;
@@ -120,8 +120,8 @@ public class TransformAll : MonoBehaviour
         }
         // This object must also carry a TapPlate component, or the cast result is null and the
         // call throws.
-        TapPlate SA = (TapPlate) gameObject.GetComponent(typeof(TapPlate));
-        SA.SearchPosition();
+        TapPlate tapPlate = (TapPlate) gameObject.GetComponent(typeof(TapPlate));
+        tapPlate.SearchPosition();
     }
 
     public virtual void Main()
