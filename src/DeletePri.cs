@@ -9,51 +9,50 @@ public class DeletePri : MonoBehaviour
 {
     public GameObject ObjGla;
     public GameObject MuDelete;
-    private int Blok1;
-    private int Blok2;
+    private int Hold;
+    private int Followed;
     
     /// <summary>
     /// MuDelete follows ObjGla's x and y while ObjGla is active. When ObjGla is deactivated, the
-    /// marker toggles once in place and then stays still for 1.5 seconds. Blok2 ensures the toggle
-    /// happens only once per disappearance. Blok1 holds the marker still until the coroutine clears
-    /// it.
+    /// marker toggles once in place and then stays still for 1.5 seconds. Followed ensures the
+    /// toggle happens only once per disappearance. Hold keeps the marker still until the coroutine
+    /// clears it.
     /// </summary>
     void FixedUpdate() 
     {
-        bool va = true;
-        if (ObjGla.activeInHierarchy == va)
+        if (ObjGla.activeInHierarchy)
         {
-            // While Blok1 is 1, the marker does not follow, even if ObjGla is reactivated during
+            // While Hold is 1, the marker does not follow, even if ObjGla is reactivated during
             // the wait.
-            if (Blok1 == 0)
+            if (Hold == 0)
             {
                 float x1 = ObjGla.transform.position.x;
-                Vector3 tmp5 = MuDelete.transform.position;
-                tmp5.x = x1;
-                MuDelete.transform.position = tmp5;
+                Vector3 positionX = MuDelete.transform.position;
+                positionX.x = x1;
+                MuDelete.transform.position = positionX;
                 float y1 = ObjGla.transform.position.y;
-                Vector3 tmp6 = MuDelete.transform.position;
-                tmp6.y = y1;
-                MuDelete.transform.position = tmp6;
-                Blok2 = 1;
+                Vector3 positionY = MuDelete.transform.position;
+                positionY.y = y1;
+                MuDelete.transform.position = positionY;
+                Followed = 1;
             }
         }
         else
-            if (Blok2 == 1)
+            if (Followed == 1)
         {
             // Turning the marker off and on in one step leaves it active and runs its enable
             // callbacks once more.
-            Blok1 = 1;
+            Hold = 1;
             MuDelete.SetActive(false);
             MuDelete.SetActive(true);
-            StartCoroutine(funkBack());
-            Blok2 = 0;
+            StartCoroutine(ReleaseHold());
+            Followed = 0;
         }
     }
- IEnumerator funkBack()
+ IEnumerator ReleaseHold()
      {
 yield return new WaitForSeconds(1.5f);
-             Blok1 = 0;
+             Hold = 0;
      }	public void Main() {
 	}
 }
