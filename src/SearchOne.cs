@@ -106,55 +106,55 @@ public partial class SearchOne : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
         // MainScore must carry a ScoreAll component. Otherwise the cast result is null and
         // PlusScore throws after the delay.
-        ScoreAll scor = (ScoreAll)MainScore.GetComponent(typeof(ScoreAll));
-        scor.PlusScore();
+        ScoreAll scoreAll = (ScoreAll)MainScore.GetComponent(typeof(ScoreAll));
+        scoreAll.PlusScore();
         // The Creat component is looked up on this same GameObject, so it must sit beside
         // SearchOne.
-        Creat Crt = (Creat)gameObject.GetComponent(typeof(Creat));
+        Creat creat = (Creat)gameObject.GetComponent(typeof(Creat));
         // Called twice to refill the two slots emptied by a matched pair.
-        Crt.CreatPlate();
-        Crt.CreatPlate();
+        creat.CreatPlate();
+        creat.CreatPlate();
     }
 
     /// <summary>
-    /// Asks all sixteen slot triggers to refresh their reading through GetInfo. Each Go_ method
+    /// Asks all sixteen slot triggers to reset their reading through ResetInfo. Each Go_ method
     /// calls this after hiding tiles, so later pair checks read the board as it is now. Every trig_
     /// field must be assigned and carry a trigger component, or this throws partway through.
     /// </summary>
     public void ResetTrig()
     {
-        trigger trig_one = (trigger)trig_1.GetComponent(typeof(trigger));
-        trigger trig_two = (trigger)trig_2.GetComponent(typeof(trigger));
-        trigger trig_three = (trigger)trig_3.GetComponent(typeof(trigger));
-        trigger trig_four = (trigger)trig_4.GetComponent(typeof(trigger));
-        trigger trig_five = (trigger)trig_5.GetComponent(typeof(trigger));
-        trigger trig_six = (trigger)trig_6.GetComponent(typeof(trigger));
-        trigger trig_seven = (trigger)trig_7.GetComponent(typeof(trigger));
-        trigger trig_eight = (trigger)trig_8.GetComponent(typeof(trigger));
-        trigger trig_nine = (trigger)trig_9.GetComponent(typeof(trigger));
-        trigger trig_ten = (trigger)trig_10.GetComponent(typeof(trigger));
-        trigger trig_eleven = (trigger)trig_11.GetComponent(typeof(trigger));
-        trigger trig_twel = (trigger)trig_12.GetComponent(typeof(trigger));
-        trigger trig_thir = (trigger)trig_13.GetComponent(typeof(trigger));
-        trigger trig_four_ten = (trigger)trig_14.GetComponent(typeof(trigger));
-        trigger trig_fift = (trigger)trig_15.GetComponent(typeof(trigger));
-        trigger last_trig = (trigger)trig_16.GetComponent(typeof(trigger));
-        trig_one.GetInfo();
-        trig_two.GetInfo();
-        trig_three.GetInfo();
-        trig_four.GetInfo();
-        trig_five.GetInfo();
-        trig_six.GetInfo();
-        trig_seven.GetInfo();
-        trig_eight.GetInfo();
-        trig_nine.GetInfo();
-        trig_ten.GetInfo();
-        trig_eleven.GetInfo();
-        trig_twel.GetInfo();
-        trig_thir.GetInfo();
-        trig_four_ten.GetInfo();
-        trig_fift.GetInfo();
-        last_trig.GetInfo();
+        trigger cell_1 = (trigger)trig_1.GetComponent(typeof(trigger));
+        trigger cell_2 = (trigger)trig_2.GetComponent(typeof(trigger));
+        trigger cell_3 = (trigger)trig_3.GetComponent(typeof(trigger));
+        trigger cell_4 = (trigger)trig_4.GetComponent(typeof(trigger));
+        trigger cell_5 = (trigger)trig_5.GetComponent(typeof(trigger));
+        trigger cell_6 = (trigger)trig_6.GetComponent(typeof(trigger));
+        trigger cell_7 = (trigger)trig_7.GetComponent(typeof(trigger));
+        trigger cell_8 = (trigger)trig_8.GetComponent(typeof(trigger));
+        trigger cell_9 = (trigger)trig_9.GetComponent(typeof(trigger));
+        trigger cell_10 = (trigger)trig_10.GetComponent(typeof(trigger));
+        trigger cell_11 = (trigger)trig_11.GetComponent(typeof(trigger));
+        trigger cell_12 = (trigger)trig_12.GetComponent(typeof(trigger));
+        trigger cell_13 = (trigger)trig_13.GetComponent(typeof(trigger));
+        trigger cell_14 = (trigger)trig_14.GetComponent(typeof(trigger));
+        trigger cell_15 = (trigger)trig_15.GetComponent(typeof(trigger));
+        trigger cell_16 = (trigger)trig_16.GetComponent(typeof(trigger));
+        cell_1.ResetInfo();
+        cell_2.ResetInfo();
+        cell_3.ResetInfo();
+        cell_4.ResetInfo();
+        cell_5.ResetInfo();
+        cell_6.ResetInfo();
+        cell_7.ResetInfo();
+        cell_8.ResetInfo();
+        cell_9.ResetInfo();
+        cell_10.ResetInfo();
+        cell_11.ResetInfo();
+        cell_12.ResetInfo();
+        cell_13.ResetInfo();
+        cell_14.ResetInfo();
+        cell_15.ResetInfo();
+        cell_16.ResetInfo();
     }
 
     /// <summary>
@@ -586,7 +586,7 @@ public partial class SearchOne : MonoBehaviour
             }
         }
         // This refresh runs even when nothing was hidden. Every call therefore makes all sixteen
-        // triggers run GetInfo.
+        // triggers run ResetInfo.
         ResetTrig();
     }
 }

@@ -27,7 +27,7 @@ public class trigger : MonoBehaviour
 		this.Pusk = 1;
 	}
 
-	public virtual void GetInfo()
+	public virtual void ResetInfo()
 	{
 		this.info = 0;
 		this.Pusk = 1;
