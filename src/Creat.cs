@@ -46,12 +46,12 @@ public partial class Creat : MonoBehaviour
     public GameObject pink_6;
     public GameObject pink_7;
     /// <summary>
-    /// The cell being tested, 1 to 16. CreatPlate sets it at random, and DoNothing advances it with
+    /// The cell being tested, 1 to 16. CreatPlate sets it at random, and NextCell advances it with
     /// wraparound.
     /// </summary>
     public int Coord;
     /// <summary>
-    /// How many cells DoNothing has stepped on since CreatPlate's roll.
+    /// How many cells NextCell has stepped on since CreatPlate's roll.
     /// </summary>
     private int Steps;
     public GameObject Trig_1;
@@ -73,46 +73,46 @@ public partial class Creat : MonoBehaviour
     /// <summary>
     /// Snapshots of each trigger's info, taken by GetNaw. Zero means the matching cell is free.
     /// </summary>
-    private int maxInfo_1;
-    private int maxInfo_2;
-    private int maxInfo_3;
-    private int maxInfo_4;
-    private int maxInfo_5;
-    private int maxInfo_6;
-    private int maxInfo_7;
-    private int maxInfo_8;
-    private int maxInfo_9;
-    private int maxInfo_10;
-    private int maxInfo_11;
-    private int maxInfo_12;
-    private int maxInfo_13;
-    private int maxInfo_14;
-    private int maxInfo_15;
-    private int maxInfo_16;
+    private int Snapshot_1;
+    private int Snapshot_2;
+    private int Snapshot_3;
+    private int Snapshot_4;
+    private int Snapshot_5;
+    private int Snapshot_6;
+    private int Snapshot_7;
+    private int Snapshot_8;
+    private int Snapshot_9;
+    private int Snapshot_10;
+    private int Snapshot_11;
+    private int Snapshot_12;
+    private int Snapshot_13;
+    private int Snapshot_14;
+    private int Snapshot_15;
+    private int Snapshot_16;
     /// <summary>
     /// Pending placement flags, one per cell. 1 means FixedUpdate should call that cell's
     /// PlaceOnCell_ method on its next step. FixedUpdate resets each flag to 0 once it has handled
     /// it.
     /// </summary>
-    private int FilterC_1;
-    private int FilterC_2;
-    private int FilterC_3;
-    private int FilterC_4;
-    private int FilterC_5;
-    private int FilterC_6;
-    private int FilterC_7;
-    private int FilterC_8;
-    private int FilterC_9;
-    private int FilterC_10;
-    private int FilterC_11;
-    private int FilterC_12;
-    private int FilterC_13;
-    private int FilterC_14;
-    private int FilterC_15;
-    private int FilterC_16;
+    private int Pending_1;
+    private int Pending_2;
+    private int Pending_3;
+    private int Pending_4;
+    private int Pending_5;
+    private int Pending_6;
+    private int Pending_7;
+    private int Pending_8;
+    private int Pending_9;
+    private int Pending_10;
+    private int Pending_11;
+    private int Pending_12;
+    private int Pending_13;
+    private int Pending_14;
+    private int Pending_15;
+    private int Pending_16;
 
     /// <summary>
-    /// Copies each trigger's info, plus the cell's pending FilterC flag, into a snapshot field.
+    /// Copies each trigger's info, plus the cell's Pending flag, into a snapshot field.
     /// SearchNaw reads only these copies, so any change in a trigger goes unseen until this runs
     /// again. A zero copy means the cell counts as free; a cell still waiting for its plate does
     /// not. Each Trig_ field needs a trigger component, because the cast result is dereferenced
@@ -121,42 +121,42 @@ public partial class Creat : MonoBehaviour
     public virtual void GetNaw()
     {
         trigger trigger_1 = (trigger)Trig_1.GetComponent(typeof(trigger));
-        maxInfo_1 = trigger_1.info + FilterC_1;
+        Snapshot_1 = trigger_1.info + Pending_1;
         trigger trigger_2 = (trigger)Trig_2.GetComponent(typeof(trigger));
-        maxInfo_2 = trigger_2.info + FilterC_2;
+        Snapshot_2 = trigger_2.info + Pending_2;
         trigger trigger_3 = (trigger)Trig_3.GetComponent(typeof(trigger));
-        maxInfo_3 = trigger_3.info + FilterC_3;
+        Snapshot_3 = trigger_3.info + Pending_3;
         trigger trigger_4 = (trigger)Trig_4.GetComponent(typeof(trigger));
-        maxInfo_4 = trigger_4.info + FilterC_4;
+        Snapshot_4 = trigger_4.info + Pending_4;
         trigger trigger_5 = (trigger)Trig_5.GetComponent(typeof(trigger));
-        maxInfo_5 = trigger_5.info + FilterC_5;
+        Snapshot_5 = trigger_5.info + Pending_5;
         trigger trigger_6 = (trigger)Trig_6.GetComponent(typeof(trigger));
-        maxInfo_6 = trigger_6.info + FilterC_6;
+        Snapshot_6 = trigger_6.info + Pending_6;
         trigger trigger_7 = (trigger)Trig_7.GetComponent(typeof(trigger));
-        maxInfo_7 = trigger_7.info + FilterC_7;
+        Snapshot_7 = trigger_7.info + Pending_7;
         trigger trigger_8 = (trigger)Trig_8.GetComponent(typeof(trigger));
-        maxInfo_8 = trigger_8.info + FilterC_8;
+        Snapshot_8 = trigger_8.info + Pending_8;
         trigger trigger_9 = (trigger)Trig_9.GetComponent(typeof(trigger));
-        maxInfo_9 = trigger_9.info + FilterC_9;
+        Snapshot_9 = trigger_9.info + Pending_9;
         trigger trigger_10 = (trigger)Trig_10.GetComponent(typeof(trigger));
-        maxInfo_10 = trigger_10.info + FilterC_10;
+        Snapshot_10 = trigger_10.info + Pending_10;
         trigger trigger_11 = (trigger)Trig_11.GetComponent(typeof(trigger));
-        maxInfo_11 = trigger_11.info + FilterC_11;
+        Snapshot_11 = trigger_11.info + Pending_11;
         trigger trigger_12 = (trigger)Trig_12.GetComponent(typeof(trigger));
-        maxInfo_12 = trigger_12.info + FilterC_12;
+        Snapshot_12 = trigger_12.info + Pending_12;
         trigger trigger_13 = (trigger)Trig_13.GetComponent(typeof(trigger));
-        maxInfo_13 = trigger_13.info + FilterC_13;
+        Snapshot_13 = trigger_13.info + Pending_13;
         trigger trigger_14 = (trigger)Trig_14.GetComponent(typeof(trigger));
-        maxInfo_14 = trigger_14.info + FilterC_14;
+        Snapshot_14 = trigger_14.info + Pending_14;
         trigger trigger_15 = (trigger)Trig_15.GetComponent(typeof(trigger));
-        maxInfo_15 = trigger_15.info + FilterC_15;
+        Snapshot_15 = trigger_15.info + Pending_15;
         trigger trigger_16 = (trigger)Trig_16.GetComponent(typeof(trigger));
-        maxInfo_16 = trigger_16.info + FilterC_16;
+        Snapshot_16 = trigger_16.info + Pending_16;
     }
 
     /// <summary>
     /// Requests seven placements, one after another, within a single Start call. No FixedUpdate
-    /// runs in between, so each request only sets a FilterC flag. The plates themselves appear on
+    /// runs in between, so each request only sets a Pending flag. The plates themselves appear on
     /// the next physics step. With ExecuteInEditMode, Start also runs when the component loads in
     /// the editor.
     /// </summary>
@@ -176,7 +176,7 @@ public partial class Creat : MonoBehaviour
     /// snapshot and searches again. Fifteen steps try every other cell, so a sixteenth means the
     /// board is full and nothing is flagged.
     /// </summary>
-    public virtual void DoNothing()
+    public virtual void NextCell()
     {
         if (++Steps > 15)
             return;
@@ -191,7 +191,7 @@ public partial class Creat : MonoBehaviour
     }
 
     /// <summary>
-    /// Picks one random cell and flags it for a plate if its snapshot is zero. Otherwise DoNothing
+    /// Picks one random cell and flags it for a plate if its snapshot is zero. Otherwise NextCell
     /// walks forward to the next cell. The snapshot is refreshed first, so a cell filled or flagged
     /// by an earlier placement is seen as taken.
     /// </summary>
@@ -199,7 +199,7 @@ public partial class Creat : MonoBehaviour
     {
         GetNaw();
         // The int overload of Random.Range excludes the upper bound, so this yields 1 to 16, one
-        // value per Trig_/maxInfo_/FilterC_ slot. Zero or 17 would match no branch in SearchNaw,
+        // value per Trig_/Snapshot_/Pending_ slot. Zero or 17 would match no branch in SearchNaw,
         // and nothing would be flagged.
         Coord = UnityEngine.Random.Range(1, 17);
         Steps = 0;
@@ -207,8 +207,8 @@ public partial class Creat : MonoBehaviour
     }
 
     /// <summary>
-    /// Tests only the cell named by Coord. A free cell gets its FilterC flag set, and FixedUpdate
-    /// places the plate later. A taken cell goes to DoNothing, which moves Coord on and calls back
+    /// Tests only the cell named by Coord. A free cell gets its Pending flag set, and FixedUpdate
+    /// places the plate later. A taken cell goes to NextCell, which moves Coord on and calls back
     /// into this method. The checks run in order from 1 to 16, so if a nested call moves Coord to a
     /// higher number, the checks further down this same pass see the new value too. Example: Coord
     /// 3 is taken and the nested call moves Coord to 4. The Coord == 4 test below then runs again
@@ -217,53 +217,53 @@ public partial class Creat : MonoBehaviour
     public virtual void SearchNaw()
     {
         if (Coord == 1)
-            if (maxInfo_1 == 0) FilterC_1 = 1;
-            else DoNothing();
+            if (Snapshot_1 == 0) Pending_1 = 1;
+            else NextCell();
         if (Coord == 2)
-            if (maxInfo_2 == 0) FilterC_2 = 1;
-            else DoNothing();
+            if (Snapshot_2 == 0) Pending_2 = 1;
+            else NextCell();
         if (Coord == 3)
-            if (maxInfo_3 == 0) FilterC_3 = 1;
-            else DoNothing();
+            if (Snapshot_3 == 0) Pending_3 = 1;
+            else NextCell();
         if (Coord == 4)
-            if (maxInfo_4 == 0) FilterC_4 = 1;
-            else DoNothing();
+            if (Snapshot_4 == 0) Pending_4 = 1;
+            else NextCell();
         if (Coord == 5)
-            if (maxInfo_5 == 0) FilterC_5 = 1;
-            else DoNothing();
+            if (Snapshot_5 == 0) Pending_5 = 1;
+            else NextCell();
         if (Coord == 6)
-            if (maxInfo_6 == 0) FilterC_6 = 1;
-            else DoNothing();
+            if (Snapshot_6 == 0) Pending_6 = 1;
+            else NextCell();
         if (Coord == 7)
-            if (maxInfo_7 == 0) FilterC_7 = 1;
-            else DoNothing();
+            if (Snapshot_7 == 0) Pending_7 = 1;
+            else NextCell();
         if (Coord == 8)
-            if (maxInfo_8 == 0) FilterC_8 = 1;
-            else DoNothing();
+            if (Snapshot_8 == 0) Pending_8 = 1;
+            else NextCell();
         if (Coord == 9)
-            if (maxInfo_9 == 0) FilterC_9 = 1;
-            else DoNothing();
+            if (Snapshot_9 == 0) Pending_9 = 1;
+            else NextCell();
         if (Coord == 10)
-            if (maxInfo_10 == 0) FilterC_10 = 1;
-            else DoNothing();
+            if (Snapshot_10 == 0) Pending_10 = 1;
+            else NextCell();
         if (Coord == 11)
-            if (maxInfo_11 == 0) FilterC_11 = 1;
-            else DoNothing();
+            if (Snapshot_11 == 0) Pending_11 = 1;
+            else NextCell();
         if (Coord == 12)
-            if (maxInfo_12 == 0) FilterC_12 = 1;
-            else DoNothing();
+            if (Snapshot_12 == 0) Pending_12 = 1;
+            else NextCell();
         if (Coord == 13)
-            if (maxInfo_13 == 0) FilterC_13 = 1;
-            else DoNothing();
+            if (Snapshot_13 == 0) Pending_13 = 1;
+            else NextCell();
         if (Coord == 14)
-            if (maxInfo_14 == 0) FilterC_14 = 1;
-            else DoNothing();
+            if (Snapshot_14 == 0) Pending_14 = 1;
+            else NextCell();
         if (Coord == 15)
-            if (maxInfo_15 == 0) FilterC_15 = 1;
-            else DoNothing();
+            if (Snapshot_15 == 0) Pending_15 = 1;
+            else NextCell();
         if (Coord == 16)
-            if (maxInfo_16 == 0) FilterC_16 = 1;
-            else DoNothing();
+            if (Snapshot_16 == 0) Pending_16 = 1;
+            else NextCell();
     }
 
     /// <summary>
@@ -273,99 +273,99 @@ public partial class Creat : MonoBehaviour
     /// </summary>
     public virtual void FixedUpdate()
     {
-        if (FilterC_1 == 1)
+        if (Pending_1 == 1)
         {
-            FilterC_1 = 0;
+            Pending_1 = 0;
             PlaceOnCell_1();
         }
 
-        if (FilterC_2 == 1)
+        if (Pending_2 == 1)
         {
-            FilterC_2 = 0;
+            Pending_2 = 0;
             PlaceOnCell_2();
         }
 
-        if (FilterC_3 == 1)
+        if (Pending_3 == 1)
         {
-            FilterC_3 = 0;
+            Pending_3 = 0;
             PlaceOnCell_3();
         }
 
-        if (FilterC_4 == 1)
+        if (Pending_4 == 1)
         {
-            FilterC_4 = 0;
+            Pending_4 = 0;
             PlaceOnCell_4();
         }
 
-        if (FilterC_5 == 1)
+        if (Pending_5 == 1)
         {
-            FilterC_5 = 0;
+            Pending_5 = 0;
             PlaceOnCell_5();
         }
 
-        if (FilterC_6 == 1)
+        if (Pending_6 == 1)
         {
-            FilterC_6 = 0;
+            Pending_6 = 0;
             PlaceOnCell_6();
         }
 
-        if (FilterC_7 == 1)
+        if (Pending_7 == 1)
         {
-            FilterC_7 = 0;
+            Pending_7 = 0;
             PlaceOnCell_7();
         }
 
-        if (FilterC_8 == 1)
+        if (Pending_8 == 1)
         {
-            FilterC_8 = 0;
+            Pending_8 = 0;
             PlaceOnCell_8();
         }
 
-        if (FilterC_9 == 1)
+        if (Pending_9 == 1)
         {
-            FilterC_9 = 0;
+            Pending_9 = 0;
             PlaceOnCell_9();
         }
 
-        if (FilterC_10 == 1)
+        if (Pending_10 == 1)
         {
-            FilterC_10 = 0;
+            Pending_10 = 0;
             PlaceOnCell_10();
         }
 
-        if (FilterC_11 == 1)
+        if (Pending_11 == 1)
         {
-            FilterC_11 = 0;
+            Pending_11 = 0;
             PlaceOnCell_11();
         }
 
-        if (FilterC_12 == 1)
+        if (Pending_12 == 1)
         {
-            FilterC_12 = 0;
+            Pending_12 = 0;
             PlaceOnCell_12();
         }
 
-        if (FilterC_13 == 1)
+        if (Pending_13 == 1)
         {
-            FilterC_13 = 0;
+            Pending_13 = 0;
             PlaceOnCell_13();
         }
 
-        if (FilterC_14 == 1)
+        if (Pending_14 == 1)
         {
-            FilterC_14 = 0;
+            Pending_14 = 0;
             PlaceOnCell_14();
         }
 
-        if (FilterC_15 == 1)
+        if (Pending_15 == 1)
         {
-            FilterC_15 = 0;
+            Pending_15 = 0;
             PlaceOnCell_15();
         }
 
-        if (FilterC_16 == 1)
+        if (Pending_16 == 1)
         {
-            FilterC_16 = 0;
+            Pending_16 = 0;
             PlaceOnCell_16();
         }
     }
