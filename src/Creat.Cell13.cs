@@ -1,7 +1,5 @@
 using UnityEngine;
 
-#pragma warning disable 0109
-
 public partial class Creat : MonoBehaviour
  {
 /// <summary>

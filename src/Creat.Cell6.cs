@@ -3,10 +3,10 @@ using UnityEngine;
 public partial class Creat : MonoBehaviour {
 	
 	/// <summary>
-	/// Spawns exactly one fish. It picks a random colour, then shows the first hidden fish of that
-	/// colour in order _1 to _7. If all seven fish of the drawn colour are already active, it calls
+	/// Spawns exactly one plate. It picks a random colour, then shows the first hidden plate of that
+	/// colour in order _1 to _7. If all seven plates of the drawn colour are already active, it calls
 	/// itself to draw again. The recursion has no bound, so callers must make sure at least one of
-	/// the 35 fish is inactive, or the call never returns.
+	/// the 35 plates is inactive, or the call never returns.
 	/// </summary>
 	public void PlaceOnCell_6() {
 		// The int overload of Random.Range excludes its upper bound, so ColorR is 1 to 5, one
@@ -16,18 +16,18 @@ public partial class Creat : MonoBehaviour {
 		
 		if(ColorR == 1)
 		{
-			// activeInHierarchy is also false when a parent object is inactive. A fish under an
+			// activeInHierarchy is also false when a parent object is inactive. A plate under an
 			// inactive parent is therefore treated as free and picked here, even though
-			// SetActive(true) on the fish alone leaves it hidden.
+			// SetActive(true) on the plate alone leaves it hidden.
 			if(blue_1.activeInHierarchy == false)
 			{
 				blue_1.SetActive(true);//这里修改隐藏的物体为开
 				
-				// GetNaw runs once for each fish that is shown. It runs after the fish is
-				// activated and before the fish is moved, and every branch keeps that order.
+				// GetNaw runs once for each plate that is shown. It runs after the plate is
+				// activated and before the plate is moved, and every branch keeps that order.
 				GetNaw();
 				
-				// The spawn point is x = -0.75, y = 0.75. The z value the fish already had is
+				// The spawn point is x = -0.75, y = 0.75. The z value the plate already had is
 				// kept, so its depth order is unchanged.
 				float x1 = -0.75f;
 				// Vector3 is a struct, so pos is a copy. Changing pos.x does nothing until the
@@ -36,7 +36,7 @@ public partial class Creat : MonoBehaviour {
 				pos.x = x1;
 				blue_1.transform.position = pos;
 				
-				// The second read picks up the x just written, so after both writes the fish is at
+				// The second read picks up the x just written, so after both writes the plate is at
 				// (-0.75, 0.75, old z). One read and one write would give the same result.
 				float y1 = 0.75f;
 				Vector3 pos1 = blue_1.transform.position;
@@ -145,7 +145,7 @@ public partial class Creat : MonoBehaviour {
 		
 		if(ColorR == 2)
 		{
-			// Same pattern as blue. The first inactive green fish in order _1 to _7 is chosen, so
+			// Same pattern as blue. The first inactive green plate in order _1 to _7 is chosen, so
 			// lower numbers are reused first once they are hidden again.
 			if(green_1.activeInHierarchy == false)
 			{

@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 
-#pragma warning disable 109
-
 public partial class Creat : MonoBehaviour
 {
     /// <summary>
