@@ -12,12 +12,12 @@ public partial class SearchOne : MonoBehaviour
         // Both indices are read fresh from the trigger components on every call, so the colour
         // test below sees the current slot contents rather than values left in Index_6 or Index_10
         // by an earlier call.
-        trigger a = ((trigger)trig_6.GetComponent(typeof(trigger)));
-        Index_6 = a.info;
-        trigger x = ((trigger)trig_10.GetComponent(typeof(trigger)));
+        trigger cell_6 = (trigger)trig_6.GetComponent(typeof(trigger));
+        Index_6 = cell_6.info;
+        trigger cell_10 = (trigger)trig_10.GetComponent(typeof(trigger));
         // Index_10 is shared with Go_10_14, which overwrites it with its own read. Neither method
         // relies on the other's value.
-        Index_10 = x.info;
+        Index_10 = cell_10.info;
         // Each colour group is a band of seven index values: blue up to 7, green 8..14, red
         // 15..21, yellow 22..28, pink 29..35. The bands are inclusive at the top and exclusive at
         // the bottom. So anything above 35 matches no group, and nothing is hidden for
@@ -349,10 +349,10 @@ public partial class SearchOne : MonoBehaviour
     /// </summary>
     public virtual void Go_10_14()
     {
-        trigger a = ((trigger)trig_10.GetComponent(typeof(trigger)));
-        Index_10 = a.info;
-        trigger x = ((trigger)trig_14.GetComponent(typeof(trigger)));
-        Index_14 = x.info;
+        trigger cell_10 = (trigger)trig_10.GetComponent(typeof(trigger));
+        Index_10 = cell_10.info;
+        trigger cell_14 = (trigger)trig_14.GetComponent(typeof(trigger));
+        Index_14 = cell_14.info;
         // The colour bands are the same as in Go_6_10: up to 7 is blue, 8..14 green, 15..21 red,
         // 22..28 yellow and 29..35 pink. A value above 35 in either slot matches nothing.
         if (Index_10 <= 7 && Index_14 <= 7)

@@ -12,10 +12,10 @@ public partial class SearchOne : MonoBehaviour
 		// Both indices are read fresh from the trigger components on every call, so the test uses
 		// the slot contents as they are now. A stale Index_9 or Index_10 left by another method is
 		// never used.
-		trigger index = (trigger) trig_9.GetComponent(typeof ( trigger));
-		Index_9 = index.info; 
-		trigger index1 = (trigger) trig_10.GetComponent(typeof ( trigger));
-		Index_10 = index1.info;
+		trigger cell_9 = (trigger) trig_9.GetComponent(typeof ( trigger));
+		Index_9 = cell_9.info; 
+		trigger cell_10 = (trigger) trig_10.GetComponent(typeof ( trigger));
+		Index_10 = cell_10.info;
 		
 		// Each colour group is a band of info values, and both slots must fall in the same band.
 		// For example, 3 and 5 are both blue, so the blue pieces are checked. With 3 and 10 no
@@ -269,10 +269,10 @@ public partial class SearchOne : MonoBehaviour
 	{
 		// Index_10 is read again here rather than reused from Go_9_10, because that method's reset
 		// may have changed slot 10 since.
-		trigger index1 = (trigger) trig_10.GetComponent(typeof ( trigger));
-		Index_10 = index1.info;
-		trigger index2 = (trigger) trig_11.GetComponent(typeof ( trigger));
-		Index_11 = index2.info;
+		trigger cell_10 = (trigger) trig_10.GetComponent(typeof ( trigger));
+		Index_10 = cell_10.info;
+		trigger cell_11 = (trigger) trig_11.GetComponent(typeof ( trigger));
+		Index_11 = cell_11.info;
 		
 		if(Index_10 <= 7 && Index_11 <= 7)
 		{

@@ -10,11 +10,11 @@ public partial class SearchOne : MonoBehaviour {
 	public virtual void Go_9_13(){
 		// The cast assumes trig_13 carries a trigger component. Only its info value is used, and
 		// it is kept in Index_13 after the method returns.
-		trigger golev_13 = (trigger)trig_13.GetComponent(typeof(trigger));
-		Index_13 = golev_13.info;	
+		trigger cell_13 = (trigger)trig_13.GetComponent(typeof(trigger));
+		Index_13 = cell_13.info;	
 		
-		trigger  golev_9 = (trigger)trig_9.GetComponent(typeof(trigger));
-		Index_9 = golev_9.info;
+		trigger  cell_9 = (trigger)trig_9.GetComponent(typeof(trigger));
+		Index_9 = cell_9.info;
 
 		// Each colour has its own band of info values: blue up to 7, green 8 to 14, red 15 to 21,
 		// yellow 22 to 28 and pink 29 to 35. Both slots must fall in the same band. For example, 3
@@ -167,11 +167,11 @@ public partial class SearchOne : MonoBehaviour {
 	public virtual void Go_2_6(){
 		// The cast assumes trig_2 carries a trigger component. Index_2 and Index_6 keep the values
 		// read here after the call.
-		trigger  golev_2 = (trigger)trig_2.GetComponent(typeof(trigger));
-		Index_2 = golev_2.info;	
+		trigger  cell_2 = (trigger)trig_2.GetComponent(typeof(trigger));
+		Index_2 = cell_2.info;	
 		
-		trigger  golev_6 = (trigger)trig_6.GetComponent(typeof(trigger));
-		Index_6 = golev_6.info;
+		trigger  cell_6 = (trigger)trig_6.GetComponent(typeof(trigger));
+		Index_6 = cell_6.info;
 
 		// Both slots must be up to 7 for blue. This uses the same bands as Go_9_13: green 8 to 14,
 		// red 15 to 21, yellow 22 to 28 and pink 29 to 35.
