@@ -3,7 +3,7 @@ using System.Collections;
 
 /// <summary>
 /// Plays one of two light sequences over a black overlay, then loads the next scene. Both styles
-/// share Zapusk, so enable only one. FonStopped: 1 fades the overlay out, -1 fades it in, 0 leaves
+/// share Zapusk, so enable only one. FonFade: 1 fades the overlay out, -1 fades it in, 0 leaves
 /// it.
 /// </summary>
 public class Logo11 : MonoBehaviour {
@@ -26,12 +26,12 @@ public class Logo11 : MonoBehaviour {
 
     private float Zapusk;
 
-    private int FonStopped;
+    private int FonFade;
 
 
     public Logo11()
     {
-        FonStopped = 1;
+        FonFade = 1;
     }
 
     public virtual IEnumerator Start()
@@ -46,7 +46,7 @@ public class Logo11 : MonoBehaviour {
     {
         // Fading in at 0.02 per fixed step takes 50 steps from 0 to 1, about 1 s at a 0.02 s step,
         // inside the 2.5 s wait.
-        FonStopped = -1;
+        FonFade = -1;
         yield return new WaitForSeconds(2.5f);
         // Add picks the scene named "Add" instead of index 1.
         if (Add)
@@ -58,7 +58,7 @@ public class Logo11 : MonoBehaviour {
     public virtual void FixedUpdate()
     {
         // Фон 
-        if (FonStopped == 1)
+        if (FonFade == 1)
         if (BlackFon.color.a > 0)
         {
             // The last step can leave alpha slightly below 0; the next step's check then ends the
@@ -69,10 +69,10 @@ public class Logo11 : MonoBehaviour {
             BlackFon.color = NewColor;
         }
         else
-            FonStopped = 0;
+            FonFade = 0;
 
 
-        if (FonStopped == -1)
+        if (FonFade == -1)
             if (BlackFon.color.a < 1)
         {
             float Alpha = BlackFon.color.a + 0.02f;
@@ -81,7 +81,7 @@ public class Logo11 : MonoBehaviour {
             BlackFon.color = NewColor;
         }
         else
-            FonStopped = 0;
+            FonFade = 0;
 
 
 

@@ -27,18 +27,18 @@ public class Logo21 : MonoBehaviour {
 
     private float Zapusk;
 
-    private int FonStopped;
+    private int FonFade;
 
     private int TransformStart;
 
-    private int OnStyle4;
-    private bool For5;
+    private int PassesLeft;
+    private bool RalraRelFading;
 
     public Logo21()
     {
-        FonStopped = 1;
+        FonFade = 1;
         // Number of rise-and-fall passes of all four lights in styles 4 and 5.
-        OnStyle4 = 3;
+        PassesLeft = 3;
 
     }
 
@@ -48,7 +48,7 @@ public class Logo21 : MonoBehaviour {
         if (This_Style_5)
         {      
             yield return new WaitForSeconds(1);
-            For5 = true; 
+            RalraRelFading = true; 
         }
         
         yield return new WaitForSeconds(1);
@@ -57,7 +57,7 @@ public class Logo21 : MonoBehaviour {
 
     public virtual IEnumerator NextScene()
     {
-        FonStopped = -1;
+        FonFade = -1;
 
         // With This_Right_Logo, the logo starts moving 0.3 s after the overlay begins fading in.
         if (This_Right_Logo) 
@@ -85,10 +85,10 @@ public class Logo21 : MonoBehaviour {
 
 
         // Фон 
-        if (FonStopped == 1)
+        if (FonFade == 1)
             if (BlackFon.color.a > 0)
             {
-                // FonStopped: 1 fades the overlay out by 0.02 per step, -1 fades it in, 0 leaves
+                // FonFade: 1 fades the overlay out by 0.02 per step, -1 fades it in, 0 leaves
                 // it.
                 float Alpha = BlackFon.color.a - 0.02f;
                 Color NewColor = BlackFon.color;
@@ -96,10 +96,10 @@ public class Logo21 : MonoBehaviour {
                 BlackFon.color = NewColor;
             }
             else
-                FonStopped = 0;
+                FonFade = 0;
 
 
-        if (FonStopped == -1)
+        if (FonFade == -1)
             if (BlackFon.color.a < 1)
             {
                 float Alpha = BlackFon.color.a + 0.02f;
@@ -108,7 +108,7 @@ public class Logo21 : MonoBehaviour {
                 BlackFon.color = NewColor;
             }
             else
-                FonStopped = 0;
+                FonFade = 0;
 
 
 
@@ -287,8 +287,8 @@ public class Logo21 : MonoBehaviour {
         if (This_Style_4)
         {
             // All four lights rise together, then fall together. Only Light_Orange's level moves
-            // between the two phases. This repeats OnStyle4 times (3), then RalraRel fades in.
-            if (OnStyle4 > 0)
+            // between the two phases. This repeats PassesLeft times (3), then RalraRel fades in.
+            if (PassesLeft > 0)
             {
                 // 1 шаг
                 if (Zapusk == 1)
@@ -325,12 +325,12 @@ public class Logo21 : MonoBehaviour {
                         Light_Orange.intensity = Light_Orange.intensity - 0.07f;
                     else
                     {
-                        // After the last pass OnStyle4 is 0, so this block is skipped and only
+                        // After the last pass PassesLeft is 0, so this block is skipped and only
                         // step 3 runs.
                         Zapusk = 0;
-                        OnStyle4--;
+                        PassesLeft--;
 
-                        if (OnStyle4 > 0)
+                        if (PassesLeft > 0)
                             Zapusk = 1;
                         else
                             Zapusk = 3;     // на финальный шаг
@@ -362,8 +362,9 @@ public class Logo21 : MonoBehaviour {
         // Style 5
         if (This_Style_5)
         {
-            // RalraRel fades in while the light passes run. For5 clears once its alpha reaches 1.
-            if (For5)
+            // RalraRel fades in while the light passes run. RalraRelFading clears once its alpha
+            // reaches 1.
+            if (RalraRelFading)
             if (RalraRel.color.a < 1)
             {
                 float Alpha = RalraRel.color.a + 0.05f;
@@ -372,11 +373,11 @@ public class Logo21 : MonoBehaviour {
                 RalraRel.color = AlphaNew;
             }
             else
-                For5 = false;
+                RalraRelFading = false;
 
             // These are the same rise-and-fall passes as style 4, counted down on the same
-            // OnStyle4.
-            if (OnStyle4 > 0)
+            // PassesLeft.
+            if (PassesLeft > 0)
             {
                 // 1 шаг
                 if (Zapusk == 1)
@@ -414,9 +415,9 @@ public class Logo21 : MonoBehaviour {
                     else
                     {
                         Zapusk = 0;
-                        OnStyle4--;
+                        PassesLeft--;
 
-                        if (OnStyle4 > 0)
+                        if (PassesLeft > 0)
                             Zapusk = 1;
                         else
                             Zapusk = 3;     // на финальный шаг
