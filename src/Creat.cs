@@ -384,7 +384,7 @@ public partial class Creat : MonoBehaviour
         // Only one colour block can match, because ColorR is not changed after the roll in this
         // call. Once a plate is placed, the later colour tests are all false.
         if (ColorR == 1)
-            if (!(blue_1.activeInHierarchy))
+            if (!blue_1.activeInHierarchy)
             {
                 // Activation comes before the move, so the plate is active in the hierarchy from
                 // here on. Later rolls then skip it and take the next numbered plate.
@@ -406,7 +406,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 blue_1.transform.position = positionY;
             }
-            else if (!(blue_2.activeInHierarchy))
+            else if (!blue_2.activeInHierarchy)
             {
                 blue_2.SetActive(true);
                 GetNaw();
@@ -419,7 +419,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 blue_2.transform.position = positionY;
             }
-            else if (!(blue_3.activeInHierarchy))
+            else if (!blue_3.activeInHierarchy)
             {
                 blue_3.SetActive(true);
                 GetNaw();
@@ -432,7 +432,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 blue_3.transform.position = positionY;
             }
-            else if (!(blue_4.activeInHierarchy))
+            else if (!blue_4.activeInHierarchy)
             {
                 blue_4.SetActive(true);
                 GetNaw();
@@ -445,7 +445,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 blue_4.transform.position = positionY;
             }
-            else if (!(blue_5.activeInHierarchy))
+            else if (!blue_5.activeInHierarchy)
             {
                 blue_5.SetActive(true);
                 GetNaw();
@@ -458,7 +458,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 blue_5.transform.position = positionY;
             }
-            else if (!(blue_6.activeInHierarchy))
+            else if (!blue_6.activeInHierarchy)
             {
                 blue_6.SetActive(true);
                 GetNaw();
@@ -471,7 +471,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 blue_6.transform.position = positionY;
             }
-            else if (!(blue_7.activeInHierarchy))
+            else if (!blue_7.activeInHierarchy)
             {
                 blue_7.SetActive(true);
                 GetNaw();
@@ -492,7 +492,7 @@ public partial class Creat : MonoBehaviour
                 return;
             }
         if (ColorR == 2)
-            if (!(green_1.activeInHierarchy))
+            if (!green_1.activeInHierarchy)
             {
                 green_1.SetActive(true);
                 GetNaw();
@@ -505,7 +505,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 green_1.transform.position = positionY;
             }
-            else if (!(green_2.activeInHierarchy))
+            else if (!green_2.activeInHierarchy)
             {
                 green_2.SetActive(true);
                 GetNaw();
@@ -518,7 +518,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 green_2.transform.position = positionY;
             }
-            else if (!(green_3.activeInHierarchy))
+            else if (!green_3.activeInHierarchy)
             {
                 green_3.SetActive(true);
                 GetNaw();
@@ -531,7 +531,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 green_3.transform.position = positionY;
             }
-            else if (!(green_4.activeInHierarchy))
+            else if (!green_4.activeInHierarchy)
             {
                 green_4.SetActive(true);
                 GetNaw();
@@ -544,7 +544,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 green_4.transform.position = positionY;
             }
-            else if (!(green_5.activeInHierarchy))
+            else if (!green_5.activeInHierarchy)
             {
                 green_5.SetActive(true);
                 GetNaw();
@@ -557,7 +557,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 green_5.transform.position = positionY;
             }
-            else if (!(green_6.activeInHierarchy))
+            else if (!green_6.activeInHierarchy)
             {
                 green_6.SetActive(true);
                 GetNaw();
@@ -570,7 +570,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 green_6.transform.position = positionY;
             }
-            else if (!(green_7.activeInHierarchy))
+            else if (!green_7.activeInHierarchy)
             {
                 green_7.SetActive(true);
                 GetNaw();
@@ -591,7 +591,7 @@ public partial class Creat : MonoBehaviour
                 return;
             }
         if (ColorR == 3)
-            if (!(red_1.activeInHierarchy))
+            if (!red_1.activeInHierarchy)
             {
                 red_1.SetActive(true);
                 GetNaw();
@@ -604,7 +604,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 red_1.transform.position = positionY;
             }
-            else if (!(red_2.activeInHierarchy))
+            else if (!red_2.activeInHierarchy)
             {
                 red_2.SetActive(true);
                 GetNaw();
@@ -617,7 +617,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 red_2.transform.position = positionY;
             }
-            else if (!(red_3.activeInHierarchy))
+            else if (!red_3.activeInHierarchy)
             {
                 red_3.SetActive(true);
                 GetNaw();
@@ -630,7 +630,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 red_3.transform.position = positionY;
             }
-            else if (!(red_4.activeInHierarchy))
+            else if (!red_4.activeInHierarchy)
             {
                 red_4.SetActive(true);
                 GetNaw();
@@ -643,7 +643,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 red_4.transform.position = positionY;
             }
-            else if (!(red_5.activeInHierarchy))
+            else if (!red_5.activeInHierarchy)
             {
                 red_5.SetActive(true);
                 GetNaw();
@@ -656,7 +656,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 red_5.transform.position = positionY;
             }
-            else if (!(red_6.activeInHierarchy))
+            else if (!red_6.activeInHierarchy)
             {
                 red_6.SetActive(true);
                 GetNaw();
@@ -669,7 +669,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 red_6.transform.position = positionY;
             }
-            else if (!(red_7.activeInHierarchy))
+            else if (!red_7.activeInHierarchy)
             {
                 red_7.SetActive(true);
                 GetNaw();
@@ -690,7 +690,7 @@ public partial class Creat : MonoBehaviour
                 return;
             }
         if (ColorR == 4)
-            if (!(yelow_1.activeInHierarchy))
+            if (!yelow_1.activeInHierarchy)
             {
                 yelow_1.SetActive(true);
                 GetNaw();
@@ -703,7 +703,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 yelow_1.transform.position = positionY;
             }
-            else if (!(yelow_2.activeInHierarchy))
+            else if (!yelow_2.activeInHierarchy)
             {
                 yelow_2.SetActive(true);
                 GetNaw();
@@ -716,7 +716,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 yelow_2.transform.position = positionY;
             }
-            else if (!(yelow_3.activeInHierarchy))
+            else if (!yelow_3.activeInHierarchy)
             {
                 yelow_3.SetActive(true);
                 GetNaw();
@@ -729,7 +729,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 yelow_3.transform.position = positionY;
             }
-            else if (!(yelow_4.activeInHierarchy))
+            else if (!yelow_4.activeInHierarchy)
             {
                 yelow_4.SetActive(true);
                 GetNaw();
@@ -742,7 +742,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 yelow_4.transform.position = positionY;
             }
-            else if (!(yelow_5.activeInHierarchy))
+            else if (!yelow_5.activeInHierarchy)
             {
                 yelow_5.SetActive(true);
                 GetNaw();
@@ -755,7 +755,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 yelow_5.transform.position = positionY;
             }
-            else if (!(yelow_6.activeInHierarchy))
+            else if (!yelow_6.activeInHierarchy)
             {
                 yelow_6.SetActive(true);
                 GetNaw();
@@ -768,7 +768,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 yelow_6.transform.position = positionY;
             }
-            else if (!(yelow_7.activeInHierarchy))
+            else if (!yelow_7.activeInHierarchy)
             {
                 yelow_7.SetActive(true);
                 GetNaw();
@@ -789,7 +789,7 @@ public partial class Creat : MonoBehaviour
                 return;
             }
         if (ColorR == 5)
-            if (!(pink_1.activeInHierarchy))
+            if (!pink_1.activeInHierarchy)
             {
                 pink_1.SetActive(true);
                 GetNaw();
@@ -802,7 +802,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 pink_1.transform.position = positionY;
             }
-            else if (!(pink_2.activeInHierarchy))
+            else if (!pink_2.activeInHierarchy)
             {
                 pink_2.SetActive(true);
                 GetNaw();
@@ -815,7 +815,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 pink_2.transform.position = positionY;
             }
-            else if (!(pink_3.activeInHierarchy))
+            else if (!pink_3.activeInHierarchy)
             {
                 pink_3.SetActive(true);
                 GetNaw();
@@ -828,7 +828,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 pink_3.transform.position = positionY;
             }
-            else if (!(pink_4.activeInHierarchy))
+            else if (!pink_4.activeInHierarchy)
             {
                 pink_4.SetActive(true);
                 GetNaw();
@@ -841,7 +841,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 pink_4.transform.position = positionY;
             }
-            else if (!(pink_5.activeInHierarchy))
+            else if (!pink_5.activeInHierarchy)
             {
                 pink_5.SetActive(true);
                 GetNaw();
@@ -854,7 +854,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 pink_5.transform.position = positionY;
             }
-            else if (!(pink_6.activeInHierarchy))
+            else if (!pink_6.activeInHierarchy)
             {
                 pink_6.SetActive(true);
                 GetNaw();
@@ -867,7 +867,7 @@ public partial class Creat : MonoBehaviour
                 positionY.y = newY;
                 pink_6.transform.position = positionY;
             }
-            else if (!(pink_7.activeInHierarchy))
+            else if (!pink_7.activeInHierarchy)
             {
                 pink_7.SetActive(true);
                 GetNaw();
