@@ -8,7 +8,7 @@ public class ScoreAll : MonoBehaviour
     public bool Menu;
  public TextMesh TextScoreNaw;
  public TextMesh TextScoreAll;
- private int am;
+ private int Best;
  private int ScoreNaw;
 
     public void Start()
@@ -18,11 +18,11 @@ public class ScoreAll : MonoBehaviour
         {
             // The best score is stored as a float and truncated back to int here. PlusScore writes
             // it with SetFloat, so the two must keep using matching float accessors.
-            am = (int)PlayerPrefs.GetFloat("ScoreAll");
+            Best = (int)PlayerPrefs.GetFloat("ScoreAll");
         }
         else
         {
-            am = 0;
+            Best = 0;
         }
         RenderNaw();
     }
@@ -34,17 +34,17 @@ public class ScoreAll : MonoBehaviour
         {
             TextScoreNaw.text = ScoreNaw.ToString();
         }
-        TextScoreAll.text = am.ToString();
+        TextScoreAll.text = Best.ToString();
     }
  public void PlusScore()
  {
      // Each call adds 2 points. The stored best score is written only when it is beaten, so equal
      // scores do not overwrite it.
      ScoreNaw = ScoreNaw + 2;
-     if (ScoreNaw > am)
+     if (ScoreNaw > Best)
      {
          PlayerPrefs.SetFloat("ScoreAll", ScoreNaw);
-         am = ScoreNaw;
+         Best = ScoreNaw;
      }
      RenderNaw();
  }	public void Main() {
