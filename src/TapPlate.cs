@@ -154,8 +154,8 @@ public class TapPlate : MonoBehaviour
                 }
             }
         }
-        // The same band test as in the first block, here -0.8 < x < -0.7. The later blocks test
-        // their bands the same way.
+        // Each later block tests its cell's band as the first block does, here -0.8 < x < -0.7.
+        // Some test the two x bounds in the other order, which gives the same band.
         if (transform.position.x > -0.8f)
         {
             if (transform.position.x < -0.7f)
